@@ -361,19 +361,19 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		// is therefore lossless only while that value equals the default tested here.
 		bool applyRootMotion = obj.applyRootMotion;
 		if (applyRootMotion) {
-			ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(applyRootMotion, writer);
 		}
 		AnimatorUpdateMode updateMode = obj.updateMode;
 		// The enum is compared with 0 and written as its underlying int. The matching Read casts
 		// the int back without validation.
 		if (updateMode != 0) {
-			ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)updateMode, writer);
 		}
 		bool stabilizeFeet = obj.stabilizeFeet;
 		if (stabilizeFeet) {
-			ProtoWriter.WriteFieldHeader(264, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(264, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(stabilizeFeet, writer);
 		}
 		float feetPivotActive = obj.feetPivotActive;
@@ -390,7 +390,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		}
 		AnimatorCullingMode cullingMode = obj.cullingMode;
 		if (cullingMode != 0) {
-			ProtoWriter.WriteFieldHeader(267, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(267, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)cullingMode, writer);
 		}
 		float recorderStartTime = obj.recorderStartTime;
@@ -417,22 +417,22 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		}
 		bool layersAffectMassCenter = obj.layersAffectMassCenter;
 		if (layersAffectMassCenter) {
-			ProtoWriter.WriteFieldHeader(273, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(273, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(layersAffectMassCenter, writer);
 		}
 		bool logWarnings = obj.logWarnings;
 		if (logWarnings) {
-			ProtoWriter.WriteFieldHeader(274, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(274, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(logWarnings, writer);
 		}
 		bool fireEvents = obj.fireEvents;
 		if (fireEvents) {
-			ProtoWriter.WriteFieldHeader(275, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(275, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(fireEvents, writer);
 		}
 		bool keepAnimatorControllerStateOnDisable = obj.keepAnimatorControllerStateOnDisable;
 		if (keepAnimatorControllerStateOnDisable) {
-			ProtoWriter.WriteFieldHeader(276, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(276, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(keepAnimatorControllerStateOnDisable, writer);
 		}
 	}

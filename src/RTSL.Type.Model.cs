@@ -1,10 +1,8 @@
 using System;
 using ProtoBuf;
 using Battlehub.RTEditor;
-using Battlehub.RTSaveLoad2;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
-using Battlehub.RTSaveLoad2.Interface;
 #pragma warning disable 612, 618
 
   public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta. TypeModel 

@@ -1,13 +1,5 @@
 using Battlehub.RTEditor;
-using Battlehub.UIControls;
-using Battlehub.UIControls.MenuControl;
-using Battlehub.UIControls.PropertyEditors;
-using Battlehub.Utils;
 using Battlehub.RTCommon;
-using Battlehub.RTHandles;
-using Battlehub.RTGizmos;
-using Battlehub.RTSaveLoad2;
-using Battlehub.RTSaveLoad2.Interface;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -32,7 +24,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             { var arrayItem = tmp1;
                 for(int j = 0; j < arrayItem.Length; ++j)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(((long)(arrayItem[j])), dest);
                 }
             }
@@ -44,31 +36,31 @@ public sealed partial class RTSLTypeModel : TypeModel {
         bool tmp2 = obj.enabled;
         if(tmp2)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp2, dest);
         }
         ParticleSystemAnimationMode tmp3 = obj.mode;
         if(tmp3 != ((ParticleSystemAnimationMode)(0)))
         {
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
             ProtoWriter.WriteInt32(((int)(tmp3)), dest);
         }
         int tmp4 = obj.numTilesX;
         if(tmp4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp4, dest);
         }
         int tmp5 = obj.numTilesY;
         if(tmp5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(259, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp5, dest);
         }
         ParticleSystemAnimationType tmp6 = obj.animation;
         if(tmp6 != ((ParticleSystemAnimationType)(0)))
         {
-            ProtoWriter.WriteFieldHeader(260, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(260, WireType.Variant, dest);
             ProtoWriter.WriteInt32(((int)(tmp6)), dest);
         }
         PersistentParticleSystemNestedMinMaxCurve<long> tmp7 = obj.frameOverTime;
@@ -107,25 +99,25 @@ public sealed partial class RTSLTypeModel : TypeModel {
         int tmp13 = obj.cycleCount;
         if(tmp13 != 0)
         {
-            ProtoWriter.WriteFieldHeader(266, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(266, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp13, dest);
         }
         int tmp14 = obj.rowIndex;
         if(tmp14 != 0)
         {
-            ProtoWriter.WriteFieldHeader(267, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp14, dest);
         }
         UVChannelFlags tmp15 = obj.uvChannelMask;
         if(tmp15 != ((UVChannelFlags)(0)))
         {
-            ProtoWriter.WriteFieldHeader(268, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(268, WireType.Variant, dest);
             ProtoWriter.WriteInt32(((int)(tmp15)), dest);
         }
         ParticleSystemAnimationTimeMode tmp16 = obj.timeMode;
         if(tmp16 != ((ParticleSystemAnimationTimeMode)(0)))
         {
-            ProtoWriter.WriteFieldHeader(271, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
             ProtoWriter.WriteInt32(((int)(tmp16)), dest);
         }
         float tmp17 = obj.fps;
@@ -145,7 +137,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         ParticleSystemAnimationRowMode tmp20 = obj.rowMode;
         if(tmp20 != ((ParticleSystemAnimationRowMode)(0)))
         {
-            ProtoWriter.WriteFieldHeader(275, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
             ProtoWriter.WriteInt32(((int)(tmp20)), dest);
         }
     }
@@ -173,7 +165,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                     if(source.WireType == WireType.String)
                     {
                         SubItemToken tmp3 = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             tmp2.Add(source.ReadInt64());
                         }
@@ -512,19 +504,19 @@ public sealed partial class RTSLTypeModel : TypeModel {
         long tmp1 = obj.highlightedSprite;
         if(tmp1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp1, dest);
         }
         long tmp2 = obj.pressedSprite;
         if(tmp2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp2, dest);
         }
         long tmp3 = obj.disabledSprite;
         if(tmp3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp3, dest);
         }
     }

@@ -24,7 +24,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 global::System.Boolean _c = (global::System.Boolean) _x[_im];
                 // Every element gets its own field header. Three elements make three field-1
                 // entries, not one packed block.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(_c, b);
             }
         }
@@ -76,7 +76,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         // paired, or the reader's position and limits are left wrong for the
                         // fields that follow.
                         global::ProtoBuf.SubItemToken _c = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             _bx. Add(b.ReadBoolean());
                         }
@@ -135,7 +135,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         // wrapper's own initial Value.
         if (_a != default(global::System.Boolean))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(_a, b);
         }
     }
@@ -187,7 +187,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         if ((object)((object)a).GetType() != (object)typeof(global::System.Collections.Generic.List<global::System.Boolean>)) ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<global::System.Boolean>), ((object)a).GetType());
         foreach ( global::System.Boolean _c in a)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(_c, b);
         }
     }
@@ -226,7 +226,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     {
                         // Packed form: values are read until the sub-item's length is used up.
                         global::ProtoBuf.SubItemToken _b = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             a. Add(b.ReadBoolean());
                         }
@@ -267,7 +267,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             for ( int _im = 0; _im < _x.Length; ++_im )
             {
                 System.Char _c = (System.Char) _x[_im];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 // Chars go out as UInt16. Values 0 to 127 take one byte, and the highest unit,
                 // 0xFFFF, takes three.
                 ProtoWriter.WriteUInt16((UInt16) _c, b);
@@ -310,7 +310,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         global::ProtoBuf.SubItemToken _c = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             _bx. Add((char) b.ReadUInt16());
                         }
@@ -357,7 +357,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         System.Char _a = a.Value;
         if (_a != default(System.Char))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt16((UInt16) _a, b);
         }
     }
@@ -408,7 +408,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         if ((object)((object)a).GetType() != (object)typeof(global::System.Collections.Generic.List<char>)) ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<char>), ((object)a).GetType());
         foreach ( System.Char _c in a)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt16((UInt16) _c, b);
         }
     }
@@ -443,7 +443,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         global::ProtoBuf.SubItemToken _b = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             a. Add((char) b.ReadUInt16());
                         }
@@ -536,7 +536,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         byte _a = a.Value;
         if (_a != default(byte))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteByte(_a, b);
         }
     }
@@ -588,7 +588,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         if ((object)((object)a).GetType() != (object)typeof(global::System.Collections.Generic.List<byte>)) ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<byte>), ((object)a).GetType());
         foreach ( byte _c in a)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteByte(_c, b);
         }
     }
@@ -624,7 +624,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         global::ProtoBuf.SubItemToken _b = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             a. Add(b.ReadByte());
                         }
@@ -663,7 +663,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             for ( int _im = 0; _im < _x.Length; ++_im )
             {
                 System.Int16 _c = (System.Int16) _x[_im];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 // A negative short is written as a plain varint, not zigzag. In the standard
                 // encoding it takes 10 bytes, so -1 costs far more than 1.
                 ProtoWriter.WriteInt16((System.Int16) _c, b);
@@ -703,7 +703,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         global::ProtoBuf.SubItemToken _c = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             _bx. Add(b.ReadInt16());
                         }
@@ -750,7 +750,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         short _a = a.Value;
         if (_a != default(short))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt16(_a, b);
         }
     }
@@ -801,7 +801,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         if ((object)((object)a).GetType() != (object)typeof(global::System.Collections.Generic.List<short>)) ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<short>), ((object)a).GetType());
         foreach ( short _c in a)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt16(_c, b);
         }
     }
@@ -836,7 +836,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         global::ProtoBuf.SubItemToken _b = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             a. Add(b.ReadInt16());
                         }
@@ -876,7 +876,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             for ( int _im = 0; _im < _x.Length; ++_im )
             {
                 System.Int32 _c = (System.Int32) _x[_im];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32((System.Int32) _c, b);
             }
         }
@@ -914,7 +914,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         global::ProtoBuf.SubItemToken _c = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             _bx. Add(b.ReadInt32());
                         }
@@ -962,7 +962,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         // Only non-zero values produce output. A wrapper holding 0 serializes to an empty message.
         if (_a != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(_a, b);
         }
     }

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 /// <summary>
 /// Auto-generated dynamic serialization model.

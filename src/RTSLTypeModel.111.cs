@@ -24,7 +24,6 @@ using GamePlayEvent.Battlehub.SL2;
 using GamePlayEvent;
 using UnityEngine.Audio.Battlehub.SL2;
 using UnityEngine.EventSystems.Battlehub.SL2;
-using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement.Battlehub.SL2;
 using UnityEngine.SceneManagement;
 
@@ -40,7 +39,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// missing data. A value whose runtime type doesn't match its key's cast throws
     /// InvalidCastException before anything is written.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         
 		// The keys are grouped in blocks, and within a block related types sit side by side.

@@ -4,8 +4,6 @@ using Battlehub.RTCommon;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
 using Battlehub.RTSL;
-using Battlehub.MeshDeformer2;
-using Battlehub.Utils;
 
 public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
 {
@@ -631,7 +629,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         bool enabled = value.enabled;
         if (enabled)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(enabled, dest);
         }
     }

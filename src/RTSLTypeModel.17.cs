@@ -1,6 +1,5 @@
 using Battlehub.RTSL.Interface;
 using Battlehub.RTCommon;
-using Battlehub.RTHandles;
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -225,7 +225,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             // Varint keeps small seeds short: a seed of 5 takes one byte after the header, while
             // values of 2^28 or more take five.
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(tmp61, dest);
         }
         // Only true is written; false matches the default and is left out, so a reader must
@@ -235,7 +235,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             // Booleans go as a varint 1, so this field costs three bytes: a two-byte header, since
             // 258 is above 15, and one value byte.
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp69, dest);
         }
     }

@@ -11,7 +11,7 @@ using UnityEngine.UI.Battlehub.SL2;
 /// match the cases in the matching Read, or saved data will load into the wrong members or be
 /// skipped.
 /// </summary>
-public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel
+public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
 {
 /// <summary>
 /// Merges the fields of a particle system message into instance, or into a new object if instance

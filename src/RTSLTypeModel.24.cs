@@ -98,7 +98,7 @@ private static void Write(global::TMPro.Battlehub.SL2.PersistentTextMeshProUGUI<
 	{
 		TypeModel.ThrowUnexpectedSubtype(typeof(global::TMPro.Battlehub.SL2.PersistentTextMeshProUGUI<global::System.Guid>), value.GetType());
 	}
-	{global::System.Boolean _val = value.autoSizeTextContainer;if(_val != false) {ProtoWriter.WriteFieldHeader(259, WireType.Varint, dest);ProtoWriter.WriteBoolean(_val, dest);}}
+	{global::System.Boolean _val = value.autoSizeTextContainer;if(_val != false) {ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);ProtoWriter.WriteBoolean(_val, dest);}}
 	{global::UnityEngine.Battlehub.SL2.PersistentVector4<global::System.Guid> _val = value.maskOffset;if(_val != null) {ProtoWriter.WriteFieldHeader(260, WireType.String, dest);SubItemToken sub = ProtoWriter.StartSubItem(_val, dest);Write(_val, dest);ProtoWriter.EndSubItem(sub, dest);}}
 }
 
@@ -146,12 +146,12 @@ private static void Write(global::TMPro.Battlehub.SL2.PersistentTMP_FontAsset<gl
 	{global::System.Single _val = value.normalSpacingOffset;if(_val != default(global::System.Single)) {ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest);ProtoWriter.WriteSingle(_val, dest);}}
 	{global::System.Single _val = value.boldStyle;if(_val != default(global::System.Single)) {ProtoWriter.WriteFieldHeader(259, WireType.Fixed32, dest);ProtoWriter.WriteSingle(_val, dest);}}
 	{global::System.Single _val = value.boldSpacing;if(_val != default(global::System.Single)) {ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, dest);ProtoWriter.WriteSingle(_val, dest);}}
-	{global::System.Byte _val = value.italicStyle;if(_val != default(global::System.Byte)) {ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);ProtoWriter.WriteByte(_val, dest);}}
-	{global::System.Byte _val = value.tabSize;if(_val != default(global::System.Byte)) {ProtoWriter.WriteFieldHeader(262, WireType.Varint, dest);ProtoWriter.WriteByte(_val, dest);}}
+	{global::System.Byte _val = value.italicStyle;if(_val != default(global::System.Byte)) {ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);ProtoWriter.WriteByte(_val, dest);}}
+	{global::System.Byte _val = value.tabSize;if(_val != default(global::System.Byte)) {ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);ProtoWriter.WriteByte(_val, dest);}}
 	{global::System.String _val = value.m_Version;if(_val != null) {ProtoWriter.WriteFieldHeader(263, WireType.String, dest);global::ProtoBuf.ProtoWriter.WriteString(_val, dest);}}
-	{global::TMPro.AtlasPopulationMode _val = value.atlasPopulationMode;if(_val != default(global::TMPro.AtlasPopulationMode)) {ProtoWriter.WriteFieldHeader(304, WireType.Varint, dest);ProtoWriter.WriteInt32((int)_val, dest);}}
+	{global::TMPro.AtlasPopulationMode _val = value.atlasPopulationMode;if(_val != default(global::TMPro.AtlasPopulationMode)) {ProtoWriter.WriteFieldHeader(304, WireType.Variant, dest);ProtoWriter.WriteInt32((int)_val, dest);}}
 	{global::System.Guid[] _val = value.atlasTextures;if (_val != null) {for(int i = 0; i < _val.Length; i++) {global::System.Guid _item = _val[i]; ProtoWriter.WriteFieldHeader(306, WireType.String, dest);global::ProtoBuf.BclHelpers.WriteGuid(_item, dest);}}}
-	{global::System.Boolean _val = value.isMultiAtlasTexturesEnabled;if(_val != default(global::System.Boolean)) {ProtoWriter.WriteFieldHeader(307, WireType.Varint, dest);ProtoWriter.WriteBoolean(_val, dest);}}
+	{global::System.Boolean _val = value.isMultiAtlasTexturesEnabled;if(_val != default(global::System.Boolean)) {ProtoWriter.WriteFieldHeader(307, WireType.Variant, dest);ProtoWriter.WriteBoolean(_val, dest);}}
 	{global::System.Guid[] _val = value.fallbackFontAssetTable;if (_val != null) {for(int i = 0; i < _val.Length; i++) {global::System.Guid _item = _val[i]; ProtoWriter.WriteFieldHeader(308, WireType.String, dest);global::ProtoBuf.BclHelpers.WriteGuid(_item, dest);}}}
 	{global::TMPro.Battlehub.SL2.PersistentFontAssetCreationSettings<global::System.Guid> _val = value.creationSettings;if(_val != null) {ProtoWriter.WriteFieldHeader(309, WireType.String, dest);SubItemToken sub = ProtoWriter.StartSubItem(_val, dest);Write(_val, dest);ProtoWriter.EndSubItem(sub, dest);}}
 }

@@ -104,7 +104,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.ParticleSystemCustomDataMode val = obj.m_mode1;
             if (val != default(UnityEngine.ParticleSystemCustomDataMode))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -115,7 +115,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.ParticleSystemCustomDataMode val = obj.m_mode2;
             if (val != default(UnityEngine.ParticleSystemCustomDataMode))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -158,7 +158,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             Int32 val = obj.m_vectorComponentCount1;
             if (val != default(Int32))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -169,7 +169,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             Int32 val = obj.m_vectorComponentCount2;
             if (val != default(Int32))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -233,7 +233,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             {
                 // Field 256 is kept well apart from the module's own fields 1 to 8, and this
                 // reader uses the same number for the flag.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
             else
@@ -514,7 +514,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.ParticleSystemCustomDataMode val = instance.m_mode1;
             if (val != default(UnityEngine.ParticleSystemCustomDataMode))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -525,7 +525,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.ParticleSystemCustomDataMode val = instance.m_mode2;
             if (val != default(UnityEngine.ParticleSystemCustomDataMode))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -563,7 +563,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             if (val != default(Int32))
             {
                 // A zero count is not written, so on read the target keeps its current count.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -574,7 +574,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             Int32 val = instance.m_vectorComponentCount2;
             if (val != default(Int32))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)val, dest);
             }
             else
@@ -634,7 +634,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             // override an enabled target.
             if (val)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
             else

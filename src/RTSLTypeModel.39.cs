@@ -62,7 +62,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             // stops at the end of that block, and EndSubItem checks that the block was fully
             // consumed.
             SubItemToken token = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               longList.Add(source.ReadInt64());
             ProtoReader.EndSubItem(token, source);
           }
@@ -167,7 +167,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     // A false value writes no field at all. This is the proto convention of skipping defaults.
     if (enabled)
     {
-      ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(enabled, dest);
     }
     PersistentParticleSystemNestedMinMaxCurve<Guid> x = obj.x;
@@ -222,14 +222,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     // value.
     if (space != ParticleSystemSimulationSpace.Local)
     {
-      ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
       ProtoWriter.WriteInt32((int) space, dest);
     }
     bool randomized = obj.randomized;
     // randomized is the last field, so returning early here only skips writing it.
     if (!randomized)
       return;
-    ProtoWriter.WriteFieldHeader(264, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(randomized, dest);
   }
 
@@ -397,7 +397,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool enabled = lifetimeModule.enabled;
     if (enabled)
     {
-      ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(enabled, dest);
     }
     PersistentParticleSystemNestedMinMaxCurve<long> x = lifetimeModule.x;
@@ -446,13 +446,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     ParticleSystemSimulationSpace space = lifetimeModule.space;
     if (space != ParticleSystemSimulationSpace.Local)
     {
-      ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
       ProtoWriter.WriteInt32((int) space, dest);
     }
     bool randomized = lifetimeModule.randomized;
     if (!randomized)
       return;
-    ProtoWriter.WriteFieldHeader(264, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(randomized, dest);
   }
 
@@ -617,7 +617,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool enabled = obj.enabled;
     if (enabled)
     {
-      ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(enabled, dest);
     }
     ParticleSystemInheritVelocityMode mode = obj.mode;
@@ -625,7 +625,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     // 257.
     if (mode != ParticleSystemInheritVelocityMode.Initial)
     {
-      ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
       ProtoWriter.WriteInt32((int) mode, dest);
     }
     PersistentParticleSystemNestedMinMaxCurve<Guid> curve = obj.curve;

@@ -23,7 +23,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             if(val == default(System.Boolean)){}
             else
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
             }
         }
@@ -41,7 +41,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             if(val == default(System.Int32)){}
             else
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -170,7 +170,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             if(val == default(System.Boolean)){}
             else
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
             }
         }
@@ -188,7 +188,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             if(val == default(System.Int32)){}
             else
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -209,7 +209,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             if(val == default(System.Int64)){}
             else
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         }

@@ -25,13 +25,13 @@ public sealed partial class RTSLTypeModel : TypeModel
        // omitted field leaves the target property as it already was, so the default must match
        // whatever a fresh instance starts with.
        if(enabled) {
-          ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(enabled, writer);
        }
 
        UnityEngine.ParticleSystemInheritVelocityMode mode = persistent.mode;
        if(mode != UnityEngine.ParticleSystemInheritVelocityMode.Initial) {
-          ProtoWriter.WriteFieldHeader(257, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(257, WireType.Variant, writer);
           // The enum goes out as its int value. Reading casts it back unchecked, so a number
           // outside the enum becomes an undefined enum value rather than an error.
           ProtoWriter.WriteInt32((int)mode, writer);
@@ -159,7 +159,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
        bool enabled = module.enabled;
        if(enabled) {
-          ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(enabled, writer);
        }
 
@@ -171,7 +171,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
        bool useRandomDistribution = module.useRandomDistribution;
        if(useRandomDistribution) {
-          ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(useRandomDistribution, writer);
        }
 
@@ -186,19 +186,19 @@ public sealed partial class RTSLTypeModel : TypeModel
 
        bool useParticleColor = module.useParticleColor;
        if(useParticleColor) {
-          ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(useParticleColor, writer);
        }
 
        bool sizeAffectsRange = module.sizeAffectsRange;
        if(sizeAffectsRange) {
-          ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(sizeAffectsRange, writer);
        }
 
        bool alphaAffectsIntensity = module.alphaAffectsIntensity;
        if(alphaAffectsIntensity) {
-          ProtoWriter.WriteFieldHeader(262, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(alphaAffectsIntensity, writer);
        }
 
@@ -237,7 +237,7 @@ public sealed partial class RTSLTypeModel : TypeModel
        // Zero is treated as the default and omitted. A module saved with maxLights = 0 reloads
        // with whatever the instance already holds.
        if(maxLights != 0) {
-          ProtoWriter.WriteFieldHeader(267, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(267, WireType.Variant, writer);
           ProtoWriter.WriteInt32(maxLights, writer);
        }
     }
@@ -410,7 +410,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
        bool enabled = persistent.enabled;
        if(enabled) {
-          ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(enabled, writer);
        }
 
@@ -422,7 +422,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
        bool useRandomDistribution = persistent.useRandomDistribution;
        if(useRandomDistribution) {
-          ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(useRandomDistribution, writer);
        }
 
@@ -430,26 +430,26 @@ public sealed partial class RTSLTypeModel : TypeModel
        // An id of 0 is treated as no light and is not written. A light whose id is actually 0
        // would therefore not survive a save and load.
        if(light != 0L) {
-          ProtoWriter.WriteFieldHeader(259, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer);
           // Varint int64 encoding. A negative id always takes ten bytes.
           ProtoWriter.WriteInt64(light, writer);
        }
 
        bool useParticleColor = persistent.useParticleColor;
        if(useParticleColor) {
-          ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(useParticleColor, writer);
        }
 
        bool sizeAffectsRange = persistent.sizeAffectsRange;
        if(sizeAffectsRange) {
-          ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(sizeAffectsRange, writer);
        }
 
        bool alphaAffectsIntensity = persistent.alphaAffectsIntensity;
        if(alphaAffectsIntensity) {
-          ProtoWriter.WriteFieldHeader(262, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(alphaAffectsIntensity, writer);
        }
 
@@ -486,7 +486,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
        int maxLights = persistent.maxLights;
        if(maxLights != 0) {
-          ProtoWriter.WriteFieldHeader(267, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(267, WireType.Variant, writer);
           ProtoWriter.WriteInt32(maxLights, writer);
        }
     }

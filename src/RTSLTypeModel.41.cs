@@ -20,7 +20,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         
         // False flags are never written. The reader leaves them at the new object's default.
         if(instance.enabled != default(bool)) {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.enabled, dest);
         }
         // A curve equal to the type's default is treated as absent and produces no field at all.
@@ -78,13 +78,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteSingle(instance.dampen, dest);
         }
         if(instance.separateAxes != default(bool)) {
-            ProtoWriter.WriteFieldHeader(266, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(266, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.separateAxes, dest);
         }
         // The default simulation space is omitted. Any other member goes out as its underlying
         // integer in a varint. A negative value would cost the full varint width.
         if(instance.space != default(global::UnityEngine.ParticleSystemSimulationSpace)) {
-            ProtoWriter.WriteFieldHeader(267, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
             // The enum is cast to `int` here and cast back in `Read`. Both sides must agree on the
             // underlying values.
             ProtoBuf.ProtoWriter.WriteInt32((int)instance.space, dest);
@@ -102,11 +102,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // The two drag flags are independent fields, 270 and 271. Either one can be restored
         // without the other.
         if(instance.multiplyDragByParticleSize != default(bool)) {
-            ProtoWriter.WriteFieldHeader(270, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(270, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.multiplyDragByParticleSize, dest);
         }
         if(instance.multiplyDragByParticleVelocity != default(bool)) {
-            ProtoWriter.WriteFieldHeader(271, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.multiplyDragByParticleVelocity, dest);
         }
     }
@@ -324,7 +324,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // written here is therefore read by the same `Read` switch. Keep both in step if a number
         // changes.
         if(target.enabled != default(bool)) {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(target.enabled, dest);
         }
         if(target.limitX != default(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<long>)) {
@@ -372,11 +372,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteSingle(target.dampen, dest);
         }
         if(target.separateAxes != default(bool)) {
-            ProtoWriter.WriteFieldHeader(266, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(266, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(target.separateAxes, dest);
         }
         if(target.space != default(global::UnityEngine.ParticleSystemSimulationSpace)) {
-            ProtoWriter.WriteFieldHeader(267, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32((int)target.space, dest);
         }
         if(target.drag != default(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<long>)) {
@@ -390,11 +390,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteSingle(target.dragMultiplier, dest);
         }
         if(target.multiplyDragByParticleSize != default(bool)) {
-            ProtoWriter.WriteFieldHeader(270, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(270, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(target.multiplyDragByParticleSize, dest);
         }
         if(target.multiplyDragByParticleVelocity != default(bool)) {
-            ProtoWriter.WriteFieldHeader(271, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(target.multiplyDragByParticleVelocity, dest);
         }
     }

@@ -3,11 +3,9 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
-using UnityEngine.Networking;
 using UnityEngine.UI;
-using UnityEngine.U2D;
 
-public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel
+public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Fills a velocity-limit module from the reader, taking field numbers 256 to 271. The incoming

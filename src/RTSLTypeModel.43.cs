@@ -1,7 +1,6 @@
 using Battlehub.RTCommon;
 
 using Battlehub.RTEditor;
-using Battlehub.UIControls;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

@@ -1,5 +1,4 @@
 using System;
-using Battlehub.Utils;
 using UnityEngine;
 
 using ProtoBuf.Meta;

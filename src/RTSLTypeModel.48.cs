@@ -674,7 +674,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // false when the field is absent.
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, b);
             ProtoWriter.WriteBoolean(flag, b);
         }
         PersistentParticleSystemNestedMinMaxCurve<Guid> persistentParticleSystemNestedMinMaxCurveGuid = a.size;
@@ -747,7 +747,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         bool flag1 = a.separateAxes;
         if (flag1)
         {
-            ProtoWriter.WriteFieldHeader(265, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(265, WireType.Variant, b);
             ProtoWriter.WriteBoolean(flag1, b);
         }
         // The range vector is written last, as a length-delimited sub-item under tag 266, and is

@@ -161,7 +161,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // current value, not forced to false.
         if(enabled = ptr.enabled)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(enabled, dest);
         }
         UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<global::System.Int64> ptr2 = ptr.size;
@@ -226,7 +226,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // Same rule as enabled: true is written as field 265, and false is written as nothing.
         if(separateAxes = ptr.separateAxes)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(separateAxes, dest);
         }
         // Range is field 266. A null range is skipped entirely, and reading then leaves the
@@ -391,7 +391,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // Only true is written. Absence on read means the target keeps its current enabled value.
         if(enabled = obj.enabled)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(enabled, dest);
         }
         UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<global::System.Guid> size = obj.size;
@@ -453,7 +453,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // Only a true separateAxes value is written.
         if(separateAxes = obj.separateAxes)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(separateAxes, dest);
         }
     }

@@ -182,7 +182,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             // the target already holds, which is false only on a freshly created instance.
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(flag, writer);
             }
         }
@@ -277,7 +277,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             var flag = tmp;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(265, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(265, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(flag, writer);
             }
         }
@@ -489,7 +489,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                                 // enums would change their meaning in saved data.
                                 var tmp2 = (int)item;
                                 {
-                                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                                     ProtoWriter.WriteInt32(tmp2, writer);
                                 }
                             }
@@ -516,7 +516,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                             {
                                 var tmp2 = (int)item;
                                 {
-                                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                                     ProtoWriter.WriteInt32(tmp2, writer);
                                 }
                             }
@@ -558,7 +558,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             // value.
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(flag, writer);
             }
         }
@@ -645,7 +645,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         else
                         {
                             var token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader)) tmplist.Add(((global::UnityEngine.ParticleSystemSubEmitterProperties)reader.ReadInt32()));
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader)) tmplist.Add(((global::UnityEngine.ParticleSystemSubEmitterProperties)reader.ReadInt32()));
                             ProtoReader.EndSubItem(token, reader);
                         }
                         int arrlen;
@@ -679,7 +679,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         else
                         {
                             var token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader)) tmplist.Add(((global::UnityEngine.ParticleSystemSubEmitterType)reader.ReadInt32()));
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader)) tmplist.Add(((global::UnityEngine.ParticleSystemSubEmitterType)reader.ReadInt32()));
                             ProtoReader.EndSubItem(token, reader);
                         }
                         int arrlen;

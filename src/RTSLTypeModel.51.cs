@@ -5,8 +5,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Battlehub.RTSL;
 using Battlehub.RTSL.Interface;
-using Battlehub.SL2.RTCommon;
-using Battlehub.SL2.RTCommon.RTOBJ;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
 using UnityEngine.Events;
@@ -43,7 +41,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
                     foreach (global::UnityEngine.ParticleSystemSubEmitterProperties property in subProperties) {
                         // The enum is written as its underlying Int32 value. Renumbering the Unity
                         // enum would change how saved data reads back.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt32(((Int32)property), dest);
                     }
                 }
@@ -52,7 +50,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
             if ((subTypes != null)) {
                 {
                     foreach (global::UnityEngine.ParticleSystemSubEmitterType subType in subTypes) {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt32(((Int32)subType), dest);
                     }
                 }
@@ -62,7 +60,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
             if ((subSystems != null)) {
                 {
                     foreach (long subSystem in subSystems) {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt64(subSystem, dest);
                     }
                 }
@@ -71,7 +69,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
             // false is the default and is never written. A module read from a stream without field
             // 256 keeps its prior enabled value, or false on a fresh instance.
             if ((enabled != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(enabled, dest);
             }
         }
@@ -159,7 +157,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
                         }
                         else {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)))
+                            while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)))
                                 values.Add(((global::UnityEngine.ParticleSystemSubEmitterProperties)source.ReadInt32()));
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
@@ -200,7 +198,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
                         }
                         else {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)))
+                            while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)))
                                 values.Add(((global::UnityEngine.ParticleSystemSubEmitterType)source.ReadInt32()));
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
@@ -241,7 +239,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
                         }
                         else {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)))
+                            while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)))
                                 values.Add(source.ReadInt64());
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
@@ -309,13 +307,13 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
             bool rs_enabled = obj.enabled;
             // true is written only when set. A missing field 256 means false on a fresh instance.
             if ((rs_enabled != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_enabled, dest);
             }
             global::UnityEngine.ParticleSystemTrailMode rs_mode = obj.mode;
             // Enum value 0 is treated as the default and omitted.
             if ((rs_mode != ((global::UnityEngine.ParticleSystemTrailMode)(0)))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)(rs_mode)), dest);
             }
             float rs_ratio = obj.ratio;
@@ -348,32 +346,32 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
             }
             global::UnityEngine.ParticleSystemTrailTextureMode rs_textureMode = obj.textureMode;
             if ((rs_textureMode != ((global::UnityEngine.ParticleSystemTrailTextureMode)(0)))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(262, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(262, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)(rs_textureMode)), dest);
             }
             bool rs_worldSpace = obj.worldSpace;
             if ((rs_worldSpace != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(263, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(263, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_worldSpace, dest);
             }
             bool rs_dieWithParticles = obj.dieWithParticles;
             if ((rs_dieWithParticles != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(264, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(264, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_dieWithParticles, dest);
             }
             bool rs_sizeAffectsWidth = obj.sizeAffectsWidth;
             if ((rs_sizeAffectsWidth != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(265, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(265, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_sizeAffectsWidth, dest);
             }
             bool rs_sizeAffectsLifetime = obj.sizeAffectsLifetime;
             if ((rs_sizeAffectsLifetime != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(266, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(266, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_sizeAffectsLifetime, dest);
             }
             bool rs_inheritParticleColor = obj.inheritParticleColor;
             if ((rs_inheritParticleColor != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(267, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(267, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_inheritParticleColor, dest);
             }
             global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient<global::System.Guid> rs_colorOverLifetime = obj.colorOverLifetime;
@@ -406,13 +404,13 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
             }
             bool rs_generateLightingData = obj.generateLightingData;
             if ((rs_generateLightingData != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(272, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(272, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_generateLightingData, dest);
             }
             int rs_ribbonCount = obj.ribbonCount;
             // Zero is omitted. A negative count is written as a ten-byte varint.
             if ((rs_ribbonCount != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(273, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(273, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(rs_ribbonCount, dest);
             }
             float rs_shadowBias = obj.shadowBias;
@@ -423,12 +421,12 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
             }
             bool rs_splitSubEmitterRibbons = obj.splitSubEmitterRibbons;
             if ((rs_splitSubEmitterRibbons != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(275, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(275, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_splitSubEmitterRibbons, dest);
             }
             bool rs_attachRibbonsToTransform = obj.attachRibbonsToTransform;
             if ((rs_attachRibbonsToTransform != false)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(276, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(276, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(rs_attachRibbonsToTransform, dest);
             }
         }

@@ -5,24 +5,9 @@ using ProtoBuf.Meta;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
 using Aspect = Battlehub.RTEditor.Aspect;
-using Battlehub.UIControls.PivotRotation;
 using Battlehub.RTCommon;
-using Battlehub.UIControls.Dockpanels;
-using Battlehub.RTSaveLoad;
-using Battlehub.RTSaveLoad.AssetDatabaseUtility;
-using Battlehub.RTSaveLoad.ProtobufSerializer;
-using Battlehub.RTHandles;
-using Battlehub.UIControls;
-using Battlehub.UIControls.MenuControl;
 using Battlehub.RTEditor;
 using UnityEngine.UI;
-using Battlehub.VoxelCombat;
-using UMA.CharacterSystem;
-using UMA.CharacterSystem.Examples;
-using Battlehub.VoxelCombat.CameraOperations;
-using Battlehub.RTBuilder;
-using Battlehub.RTSaveLoad.MeshTools;
-using Battlehub.Miscellaneous;
 
 
 
@@ -53,7 +38,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 // Trail fields are numbered from 256 upward and the trigger collider list uses 1.
                 // Saved data is keyed by these numbers, so renumbering or reusing one makes
                 // existing files load into the wrong property.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -61,7 +46,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemTrailMode val = value.mode;
             if (val != (UnityEngine.ParticleSystemTrailMode)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -109,7 +94,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemTrailTextureMode val = value.textureMode;
             if (val != (UnityEngine.ParticleSystemTrailTextureMode)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(262, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -117,7 +102,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.worldSpace;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -125,7 +110,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.dieWithParticles;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(264, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -133,7 +118,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.sizeAffectsWidth;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(265, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(265, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -141,7 +126,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.sizeAffectsLifetime;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(266, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(266, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -149,7 +134,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.inheritParticleColor;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(267, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -195,7 +180,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.generateLightingData;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(272, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(272, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -205,7 +190,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int val = value.ribbonCount;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(273, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -221,7 +206,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.splitSubEmitterRibbons;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(275, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -229,7 +214,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.attachRibbonsToTransform;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(276, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -267,7 +252,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.enabled;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -275,7 +260,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.inside;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -283,7 +268,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.outside;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -291,7 +276,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.enter;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(259, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -299,7 +284,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.exit;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(260, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(260, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -329,7 +314,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 {
                     // Each id is a separate varint entry. As with ribbonCount, a negative id costs
                     // ten bytes.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(item, dest);
                 }
             }
@@ -338,7 +323,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             bool val = value.enabled;
             if (val != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -346,7 +331,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.inside;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -354,7 +339,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.outside;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -362,7 +347,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.enter;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(259, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -370,7 +355,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             UnityEngine.ParticleSystemOverlapAction val = value.exit;
             if (val != (UnityEngine.ParticleSystemOverlapAction)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(260, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(260, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }

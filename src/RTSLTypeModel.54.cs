@@ -6,7 +6,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
 using UnityEngine.Rendering;
-using Battlehub.RTSaveLoad2.Interface;
 
 public sealed partial class RTSLTypeModel : TypeModel
 {

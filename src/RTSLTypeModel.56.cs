@@ -6,7 +6,6 @@ using UnityEngine.SceneManagement;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using Battlehub.Utils;
 using UnityEngine.Battlehub.SL2;
 using UnityEngine.UI.Battlehub.SL2;
 using UnityEngine.SceneManagement.Battlehub.SL2;

@@ -1,4 +1,3 @@
-using Battlehub.Utils;
 using ProtoBuf;
 using System;
 using ProtoBuf.Meta;

@@ -141,7 +141,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
 		// False is the default for bool, so only true is written. On read, a missing 261 does not
 		// reset the member to false.
 		if (propVal_useDefaultValues != default(bool)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(261, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(261, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(propVal_useDefaultValues, dest);
         }
 		global::UnityEngine.Battlehub.SL2.PersistentVector3<long> propVal_min = obj.min;

@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.UI;
-using Battlehub.RTSaveLoad2;
-using Battlehub.RTSaveLoad2.Interface;
 using UnityEngine.Battlehub.SL2;
 
 public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {

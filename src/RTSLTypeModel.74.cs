@@ -54,7 +54,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             // written. Renumbering an enum changes what older streams decode to.
             if (v != default(UnityEngine.RenderingPath))
             {
-                ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)v, b);
             }
         }
@@ -62,7 +62,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.allowHDR;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -70,7 +70,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.allowMSAA;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -78,7 +78,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.allowDynamicResolution;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -86,7 +86,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.forceIntoRenderTexture;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -102,7 +102,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.orthographic;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -110,7 +110,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.Rendering.OpaqueSortMode v = a.opaqueSortMode;
             if (v != default(UnityEngine.Rendering.OpaqueSortMode))
             {
-                ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)v, b);
             }
         }
@@ -118,7 +118,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.TransparencySortMode v = a.transparencySortMode;
             if (v != default(UnityEngine.TransparencySortMode))
             {
-                ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)v, b);
             }
         }
@@ -151,7 +151,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             {
                 // Field 270 is never written or read here. Keep it unused so old streams are not
                 // misread if a member is added.
-                ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(v, b);
             }
         }
@@ -159,7 +159,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             int v = a.eventMask;
             if (v != default(int))
             {
-                ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(v, b);
             }
         }
@@ -167,7 +167,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.layerCullSpherical;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -175,7 +175,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.CameraType v = a.cameraType;
             if (v != default(UnityEngine.CameraType))
             {
-                ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)v, b);
             }
         }
@@ -199,7 +199,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.useOcclusionCulling;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -217,7 +217,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.CameraClearFlags v = a.clearFlags;
             if (v != default(UnityEngine.CameraClearFlags))
             {
-                ProtoWriter.WriteFieldHeader(279, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(279, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)v, b);
             }
         }
@@ -225,7 +225,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.DepthTextureMode v = a.depthTextureMode;
             if (v != default(UnityEngine.DepthTextureMode))
             {
-                ProtoWriter.WriteFieldHeader(280, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(280, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)v, b);
             }
         }
@@ -233,7 +233,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.clearStencilAfterLightingPass;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(281, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(281, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -241,7 +241,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool v = a.usePhysicalProperties;
             if (v != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(282, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(282, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteBoolean(v, b);
             }
         }
@@ -279,7 +279,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             int v = a.targetDisplay;
             if (v != default(int))
             {
-                ProtoWriter.WriteFieldHeader(289, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(289, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(v, b);
             }
         }
@@ -313,7 +313,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.StereoTargetEyeMask v = a.stereoTargetEye;
             if (v != default(UnityEngine.StereoTargetEyeMask))
             {
-                ProtoWriter.WriteFieldHeader(297, ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(297, ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)v, b);
             }
         }

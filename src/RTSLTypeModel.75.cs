@@ -365,7 +365,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             // starts from a fresh instance.
             if (val != (bool)default(bool))
             {
-                ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer0);
                 ProtoWriter.WriteBoolean(val, writer0);
             }
         }
@@ -373,7 +373,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.AnimatorUpdateMode val = instance0.updateMode;
             if (val != (UnityEngine.AnimatorUpdateMode)default(UnityEngine.AnimatorUpdateMode))
             {
-                ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer0);
                 ProtoWriter.WriteInt32((int)val, writer0);
             }
         }
@@ -381,7 +381,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool val = instance0.stabilizeFeet;
             if (val != (bool)default(bool))
             {
-                ProtoWriter.WriteFieldHeader(264, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(264, WireType.Variant, writer0);
                 ProtoWriter.WriteBoolean(val, writer0);
             }
         }
@@ -407,7 +407,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.AnimatorCullingMode val = instance0.cullingMode;
             if (val != (UnityEngine.AnimatorCullingMode)default(UnityEngine.AnimatorCullingMode))
             {
-                ProtoWriter.WriteFieldHeader(267, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(267, WireType.Variant, writer0);
                 ProtoWriter.WriteInt32((int)val, writer0);
             }
         }
@@ -433,7 +433,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             long val = instance0.runtimeAnimatorController;
             if (val != (long)default(long))
             {
-                ProtoWriter.WriteFieldHeader(271, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(271, WireType.Variant, writer0);
                 ProtoWriter.WriteInt64(val, writer0);
             }
         }
@@ -441,7 +441,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             long val = instance0.avatar;
             if (val != (long)default(long))
             {
-                ProtoWriter.WriteFieldHeader(272, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(272, WireType.Variant, writer0);
                 ProtoWriter.WriteInt64(val, writer0);
             }
         }
@@ -449,7 +449,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool val = instance0.layersAffectMassCenter;
             if (val != (bool)default(bool))
             {
-                ProtoWriter.WriteFieldHeader(273, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(273, WireType.Variant, writer0);
                 ProtoWriter.WriteBoolean(val, writer0);
             }
         }
@@ -457,7 +457,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool val = instance0.logWarnings;
             if (val != (bool)default(bool))
             {
-                ProtoWriter.WriteFieldHeader(274, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(274, WireType.Variant, writer0);
                 ProtoWriter.WriteBoolean(val, writer0);
             }
         }
@@ -465,7 +465,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool val = instance0.fireEvents;
             if (val != (bool)default(bool))
             {
-                ProtoWriter.WriteFieldHeader(275, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(275, WireType.Variant, writer0);
                 ProtoWriter.WriteBoolean(val, writer0);
             }
         }
@@ -473,7 +473,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool val = instance0.keepAnimatorControllerStateOnDisable;
             if (val != (bool)default(bool))
             {
-                ProtoWriter.WriteFieldHeader(276, WireType.Varint, writer0);
+                ProtoWriter.WriteFieldHeader(276, WireType.Variant, writer0);
                 ProtoWriter.WriteBoolean(val, writer0);
             }
         }

@@ -75,13 +75,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
             // Field numbers only need to be unique within one message. 261 and 262 here do not
             // clash with the canvas fields of the same numbers, but changing either breaks reading
             // of data already saved.
-            ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val, writer);
         }
         var val2 = obj.blockingObjects;
         if(val2 != default(UnityEngine.UI.GraphicRaycaster.BlockingObjects))
         {
-            ProtoWriter.WriteFieldHeader(262, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer);
             // The enum is stored as its underlying int. Renumbering enum members changes the
             // meaning of saved data, and a negative value takes ten bytes as a varint.
             ProtoWriter.WriteInt32((int)val2, writer);
@@ -139,7 +139,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         var val = obj.renderMode;
         if(val != default(UnityEngine.RenderMode))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)val, writer);
         }
         var val2 = obj.scaleFactor;
@@ -161,13 +161,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
         var val4 = obj.overridePixelPerfect;
         if(val4 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(259, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val4, writer);
         }
         var val5 = obj.pixelPerfect;
         if(val5 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val5, writer);
         }
         var val6 = obj.planeDistance;
@@ -179,31 +179,31 @@ public sealed partial class RTSLTypeModel : TypeModel {
         var val7 = obj.overrideSorting;
         if(val7 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(262, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val7, writer);
         }
         var val8 = obj.sortingOrder;
         if(val8 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val8, writer);
         }
         var val9 = obj.targetDisplay;
         if(val9 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(264, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(264, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val9, writer);
         }
         var val10 = obj.sortingLayerID;
         if(val10 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(265, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(265, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val10, writer);
         }
         var val11 = obj.additionalShaderChannels;
         if(val11 != default(UnityEngine.AdditionalCanvasShaderChannels))
         {
-            ProtoWriter.WriteFieldHeader(266, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(266, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)val11, writer);
         }
         var val12 = obj.sortingLayerName;
@@ -218,7 +218,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // worldCamera is stored as a long. A value of 0 is not written and reads back as 0.
         if(val13 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(268, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(268, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val13, writer);
         }
         var val14 = obj.normalizedSortingGridSize;
@@ -392,7 +392,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // message, and Read then returns a fresh instance.
         if(val != default(long))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val, writer);
         }
     }
@@ -436,7 +436,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         var val = obj.terrainData;
         if(val != default(long))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val, writer);
         }
         var val2 = obj.treeDistance;
@@ -460,7 +460,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         var val5 = obj.treeMaximumFullLODCount;
         if(val5 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val5, writer);
         }
         var val6 = obj.detailObjectDistance;
@@ -484,7 +484,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         var val9 = obj.heightmapMaximumLOD;
         if(val9 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(264, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(264, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val9, writer);
         }
         var val10 = obj.basemapDistance;
@@ -498,13 +498,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // correctly, because the object default is 0.
         if(val11 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(267, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(267, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val11, writer);
         }
         var val12 = obj.realtimeLightmapIndex;
         if(val12 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(268, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(268, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val12, writer);
         }
         var val13 = obj.lightmapScaleOffset;
@@ -535,25 +535,25 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // The Rendering enum is written as an int only when it differs from its zero member.
         if(val15 != default(UnityEngine.Rendering.ReflectionProbeUsage))
         {
-            ProtoWriter.WriteFieldHeader(273, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(273, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)val15, writer);
         }
         var val16 = obj.materialTemplate;
         if(val16 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(275, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(275, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val16, writer);
         }
         var val17 = obj.drawHeightmap;
         if(val17 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(278, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(278, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val17, writer);
         }
         var val18 = obj.drawTreesAndFoliage;
         if(val18 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(279, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(279, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val18, writer);
         }
         var val19 = obj.patchBoundsMultiplier;
@@ -573,7 +573,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         var val21 = obj.collectDetailPatches;
         if(val21 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(282, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(282, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val21, writer);
         }
         var val22 = obj.editorRenderFlags;
@@ -581,31 +581,31 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // because the reader casts it back without validation.
         if(val22 != default(UnityEngine.TerrainRenderFlags))
         {
-            ProtoWriter.WriteFieldHeader(283, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(283, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)val22, writer);
         }
         var val23 = obj.preserveTreePrototypeLayers;
         if(val23 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(285, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(285, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val23, writer);
         }
         var val24 = obj.allowAutoConnect;
         if(val24 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(286, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(286, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val24, writer);
         }
         var val25 = obj.groupingID;
         if(val25 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(287, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(287, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val25, writer);
         }
         var val26 = obj.drawInstanced;
         if(val26 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(288, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(288, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val26, writer);
         }
         var val27 = obj.shadowCastingMode;
@@ -613,7 +613,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // already used, rather than fill a gap whose earlier meaning is unknown.
         if(val27 != default(UnityEngine.Rendering.ShadowCastingMode))
         {
-            ProtoWriter.WriteFieldHeader(290, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(290, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)val27, writer);
         }
     }

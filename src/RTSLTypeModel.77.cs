@@ -2,8 +2,6 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using Battlehub.RTSL;
-using Battlehub.RTSL.Internal;
-using Battlehub.RTSL.Attributes;
 public sealed partial class RTSLTypeModel : TypeModel
 {
     /// <summary>

@@ -3,10 +3,8 @@ using Battlehub.RTCommon;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.Battlehub.SL2;
 using UnityEngine.Events.Battlehub.SL2;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 using UnityEngine.UI.Battlehub.SL2;
 

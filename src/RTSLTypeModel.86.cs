@@ -364,7 +364,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             {
                 // Wrap modes use fields 257 and 258. Keyframes use field 1, which keeps their
                 // headers to one byte.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 257, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 257, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)preWrapMode, writer);
             }
 
@@ -375,7 +375,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             UnityEngine.WrapMode  postWrapMode = value.postWrapMode;
             if ((((Int32)(postWrapMode)) != (0)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 258, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 258, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)postWrapMode, writer);
             }
 
@@ -699,28 +699,28 @@ public sealed partial class RTSLTypeModel : TypeModel
         // varint, because WriteInt32 sign-extends.
         if (((value.boneIndex0) != (0)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 260, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 260, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value.boneIndex0, writer);
         }
 
         
         if (((value.boneIndex1) != (0)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 261, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 261, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value.boneIndex1, writer);
         }
 
         
         if (((value.boneIndex2) != (0)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 262, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 262, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value.boneIndex2, writer);
         }
 
         
         if (((value.boneIndex3) != (0)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 263, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((Int32) 263, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value.boneIndex3, writer);
         }
 

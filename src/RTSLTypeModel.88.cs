@@ -2,11 +2,10 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Battlehub.RTSaveLoad3;
 using System.Collections.Generic;
 using UnityEngine.Battlehub.SL2;
 
-public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
+public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		private static void Write(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorBySpeedModule<long> obj, ProtoBuf.ProtoWriter dest) {
 			// Only the exact type is written; a subclass would lose its extra fields under this
 			// field layout, so it throws instead.
@@ -18,7 +17,7 @@ public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 				// Fields 256 and up are used for the module's own properties, keeping them apart
 				// from the low numbers used for the persistent wrapper's own members (1 to 8 in
 				// the custom data module).
-				ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(t, dest);
 			}
 			UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient<long> val = obj.color;
@@ -115,7 +114,7 @@ public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule<long>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule<long>), ((object)obj).GetType());
 			bool t = obj.enabled;
 			if(t) {
-				ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(t, dest);
 			}
 			UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient<long> val = obj.color;
@@ -180,12 +179,12 @@ public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			// Mode zero is treated as the default and not written, so a missing field 1 reads back
 			// as zero only if the field starts at zero.
 			if(val != (UnityEngine.ParticleSystemCustomDataMode)0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32((int)val, dest);
 			}
 			UnityEngine.ParticleSystemCustomDataMode val2 = obj.m_mode2;
 			if(val2 != (UnityEngine.ParticleSystemCustomDataMode)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32((int)val2, dest);
 			}
 			UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient<long> val3 = obj.m_color1;
@@ -205,12 +204,12 @@ public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			int val5 = obj.m_vectorComponentCount1;
 			// Zero counts are omitted, like other default values.
 			if(val5 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val5, dest);
 			}
 			int val6 = obj.m_vectorComponentCount2;
 			if(val6 != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val6, dest);
 			}
 			UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<long>[] val7 = obj.m_vectors1;
@@ -242,7 +241,7 @@ public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			// on read because each number is dispatched separately.
 			bool t = obj.enabled;
 			if(t) {
-				ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(t, dest);
 			}
 		}
@@ -452,7 +451,7 @@ public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			}
 			bool t = obj.enabled;
 			if(t) {
-				ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(t, dest);
 			}
 			UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<long> val3 = obj.rateOverTime;
@@ -485,7 +484,7 @@ public sealed class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			}
 			int val7 = obj.burstCount;
 			if(val7 != 0) {
-				ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val7, dest);
 			}
 		}

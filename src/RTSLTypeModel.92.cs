@@ -659,7 +659,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // must therefore mean Constant for the round trip to hold.
         if (mode != global::UnityEngine.ParticleSystemCurveMode.Constant)
         {
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, source);
             // The enum goes out as its underlying integer in a varint, which matches how the main
             // module reads its enums back with ReadInt32.
             ProtoWriter.WriteInt32((int)mode, source);

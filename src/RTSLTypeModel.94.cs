@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using Battlehub.Utils;
 
 public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
 {
@@ -282,14 +281,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         // otherwise compatible is refused.
         if(instance.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule<long>))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule<long>), instance.GetType());
-        { if(instance.enabled) {  ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(instance.enabled, dest); }    }
+        { if(instance.enabled) {  ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(instance.enabled, dest); }    }
         { var value = instance.x; if(!ReferenceEquals(value, null)) { ProtoWriter.WriteFieldHeader(257, WireType.String, dest); var __t = ProtoBuf.ProtoWriter.StartSubItem(value, dest); Write(value, dest); ProtoBuf.ProtoWriter.EndSubItem(__t, dest); }     }
         { if(!(instance.xMultiplier == 0F)) {  ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(instance.xMultiplier, dest); }    }
         { var value = instance.y; if(!ReferenceEquals(value, null)) { ProtoWriter.WriteFieldHeader(259, WireType.String, dest); var __t = ProtoBuf.ProtoWriter.StartSubItem(value, dest); Write(value, dest); ProtoBuf.ProtoWriter.EndSubItem(__t, dest); }     }
         { if(!(instance.yMultiplier == 0F)) {  ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(instance.yMultiplier, dest); }    }
         { var value = instance.z; if(!ReferenceEquals(value, null)) { ProtoWriter.WriteFieldHeader(261, WireType.String, dest); var __t = ProtoBuf.ProtoWriter.StartSubItem(value, dest); Write(value, dest); ProtoBuf.ProtoWriter.EndSubItem(__t, dest); }     }
         { if(!(instance.zMultiplier == 0F)) {  ProtoWriter.WriteFieldHeader(262, WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(instance.zMultiplier, dest); }    }
-        { if(instance.separateAxes) {  ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(instance.separateAxes, dest); }    }
+        { if(instance.separateAxes) {  ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(instance.separateAxes, dest); }    }
         { var value = instance.range; if(!ReferenceEquals(value, null)) { ProtoWriter.WriteFieldHeader(264, WireType.String, dest); var __t = ProtoBuf.ProtoWriter.StartSubItem(value, dest); Write(value, dest); ProtoBuf.ProtoWriter.EndSubItem(__t, dest); }     }
     }
     /// <summary>

@@ -1,10 +1,8 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using Battlehub.RTSL.Internal;
 using UnityEngine;
 using Battlehub.RTCommon;
-using UnityEngine.U2D;
 using UnityEngine.Battlehub.SL2;
 
 public sealed partial class RTSLTypeModel : TypeModel
@@ -29,7 +27,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             // Tag is (256 << 3) | 0 = 2048, which encodes as a two-byte varint. Field numbers here
             // start at 256, so every header costs two bytes.
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.enabled, dest);
         }
         var tmp257 = instance.x;
@@ -87,7 +85,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         if(instance.separateAxes == true)
         {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.separateAxes, dest);
         }
     }
@@ -240,7 +238,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // Only true is written; false relies on the constructor default.
         if(instance.enabled == true)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.enabled, dest);
         }
         var tmp257 = instance.shapeType;
@@ -248,7 +246,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // Sphere would read back as that other type.
         if(tmp257 != global::UnityEngine.ParticleSystemShapeType.Sphere)
         {
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
             // The enum is written as its int value. Reordering or renumbering the enum's members
             // changes how saved data is read.
             ProtoWriter.WriteInt32((int)tmp257, dest);
@@ -276,7 +274,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         if(instance.alignToDirection == true)
         {
-            ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.alignToDirection, dest);
         }
         if(instance.radius != 0f)
@@ -289,7 +287,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // below.
         if(tmp263 != global::UnityEngine.ParticleSystemShapeMultiModeValue.Random)
         {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)tmp263, dest);
         }
 
@@ -346,7 +344,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // Vertex is the omitted mesh shape type.
         if(tmp271 != global::UnityEngine.ParticleSystemMeshShapeType.Vertex)
         {
-            ProtoWriter.WriteFieldHeader(271, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)tmp271, dest);
         }
         // Object references are stored as long values. 0 is never written, so it must mean "no
@@ -354,47 +352,47 @@ public sealed partial class RTSLTypeModel : TypeModel
         if(instance.mesh != 0L)
         {
             // Int64 as a varint takes 1 to 10 bytes. Negative values always take the full 10.
-            ProtoWriter.WriteFieldHeader(272, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(272, WireType.Variant, dest);
             ProtoWriter.WriteInt64(instance.mesh, dest);
         }
 
         if(instance.meshRenderer != 0L)
         {
-            ProtoWriter.WriteFieldHeader(273, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
             ProtoWriter.WriteInt64(instance.meshRenderer, dest);
         }
 
         if(instance.skinnedMeshRenderer != 0L)
         {
-            ProtoWriter.WriteFieldHeader(274, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(274, WireType.Variant, dest);
             ProtoWriter.WriteInt64(instance.skinnedMeshRenderer, dest);
         }
 
         if(instance.sprite != 0L)
         {
-            ProtoWriter.WriteFieldHeader(275, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
             ProtoWriter.WriteInt64(instance.sprite, dest);
         }
 
         if(instance.spriteRenderer != 0L)
         {
-            ProtoWriter.WriteFieldHeader(276, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
             ProtoWriter.WriteInt64(instance.spriteRenderer, dest);
         }
         if(instance.useMeshMaterialIndex == true)
         {
-            ProtoWriter.WriteFieldHeader(277, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(277, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.useMeshMaterialIndex, dest);
         }
         // Index 0 is omitted. A nonzero index is written even when useMeshMaterialIndex is false.
         if(instance.meshMaterialIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(278, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(278, WireType.Variant, dest);
             ProtoWriter.WriteInt32(instance.meshMaterialIndex, dest);
         }
         if(instance.useMeshColors == true)
         {
-            ProtoWriter.WriteFieldHeader(279, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(279, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.useMeshColors, dest);
         }
         if(instance.normalOffset != 0f)
@@ -410,7 +408,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         var tmp282 = instance.arcMode;
         if(tmp282 != global::UnityEngine.ParticleSystemShapeMultiModeValue.Random)
         {
-            ProtoWriter.WriteFieldHeader(282, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(282, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)tmp282, dest);
         }
 
@@ -468,14 +466,14 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         if(instance.texture != 0L)
         {
-            ProtoWriter.WriteFieldHeader(290, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(290, WireType.Variant, dest);
             ProtoWriter.WriteInt64(instance.texture, dest);
         }
         var tmp291 = instance.textureClipChannel;
         // Red is the omitted texture channel.
         if(tmp291 != global::UnityEngine.ParticleSystemShapeTextureChannel.Red)
         {
-            ProtoWriter.WriteFieldHeader(291, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(291, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)tmp291, dest);
         }
 
@@ -487,23 +485,23 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         if(instance.textureColorAffectsParticles == true)
         {
-            ProtoWriter.WriteFieldHeader(293, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(293, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.textureColorAffectsParticles, dest);
         }
         if(instance.textureAlphaAffectsParticles == true)
         {
-            ProtoWriter.WriteFieldHeader(294, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(294, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.textureAlphaAffectsParticles, dest);
         }
         if(instance.textureBilinearFiltering == true)
         {
-            ProtoWriter.WriteFieldHeader(295, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(295, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.textureBilinearFiltering, dest);
         }
         // Channel 0 is omitted. Any other int, including a negative one, is written as is.
         if(instance.textureUVChannel != 0)
         {
-            ProtoWriter.WriteFieldHeader(296, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(296, WireType.Variant, dest);
             ProtoWriter.WriteInt32(instance.textureUVChannel, dest);
         }
         // Field numbers jump from 296 to 300. Numbers 297 to 299 are not written here, and a
@@ -511,7 +509,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         var tmp300 = instance.meshSpawnMode;
         if(tmp300 != global::UnityEngine.ParticleSystemShapeMultiModeValue.Random)
         {
-            ProtoWriter.WriteFieldHeader(300, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(300, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)tmp300, dest);
         }
 

@@ -315,7 +315,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		// A false enabled writes nothing, so a reader merging into an existing object with enabled
 		// set to true would leave it true.
 		if(var_enabled != default(bool)){
-			ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(var_enabled, writer);
 		}
 		var var_size = ((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedSizeBySpeedModule<global::System.Int64>)obj).size;
@@ -375,7 +375,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		// separateAxes is written as a varint boolean and is omitted when false, like enabled.
 		var var_separateAxes = ((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedSizeBySpeedModule<global::System.Int64>)obj).separateAxes;
 		if(var_separateAxes != default(bool)){
-			ProtoWriter.WriteFieldHeader(265, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(265, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(var_separateAxes, writer);
 		}
 		// range is the last field written; fields go out in ascending number order from 256 to

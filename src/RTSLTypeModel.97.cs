@@ -1,6 +1,5 @@
 using Battlehub.RTCommon;
 using Battlehub.RTEditor;
-using Battlehub.RTSaveLoad2;
 using Battlehub.SL2;
 using ProtoBuf.Meta;
 using System;

@@ -7,10 +7,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class RTSLTypeModel : TypeModel
 {
-    /// <summary>
-    /// Shared by all instances; maps each known type to its numeric key.
-    /// </summary>
-    private static readonly Dictionary<Type, int> knownTypes;
 
     public RTSLTypeModel()
     {

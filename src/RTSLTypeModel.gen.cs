@@ -1,10 +1,8 @@
-using Battlehub.RTBuilder;
 using Battlehub.RTBuilder.Battlehub.SL2;
 using Battlehub.RTCommon;
 using Battlehub.RTCommon.Battlehub.SL2;
 using Battlehub.RTEditor;
 using Battlehub.RTEditor.Battlehub.SL2;
-using Battlehub.RTExtensions;
 using Battlehub.RTSL;
 using Battlehub.RTSL.Battlehub.SL2;
 using Battlehub.RTSL.Interface;
@@ -21,7 +19,6 @@ using TMPro.Battlehub.SL2;
 using UnityEngine;
 using UnityEngine.Audio.Battlehub.SL2;
 using UnityEngine.Battlehub.SL2;
-using UnityEngine.EventSystems;
 using UnityEngine.EventSystems.Battlehub.SL2;
 using UnityEngine.SceneManagement.Battlehub.SL2;
 using UnityEngine.UI;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Battlehub.PS;
 using Battlehub.RTSL.Interface;
 
 public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
@@ -153,7 +152,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
       if((object)((object)obj).GetType() != (object)typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule<long>)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule<long>), ((object)obj).GetType()); }
       bool tmpenabled = obj.enabled;
       // Only true is written. A disabled module produces no field 256 at all.
-      if ((bool)tmpenabled) { ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, writer);
+      if ((bool)tmpenabled) { ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(tmpenabled, writer); }
       // Curves are written as length-delimited sub-items (WireType.String). The token from
       // StartSubItem must be closed by EndSubItem after the nested Write, so the length prefix is
@@ -208,7 +207,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
       UnityEngine.ParticleSystemSimulationSpace tmpspace = (UnityEngine.ParticleSystemSimulationSpace)obj.space;
       // Enum value 0 is the default and is left out. Other values go out as a Varint Int32, which
       // Read casts back with ReadInt32.
-      if ((UnityEngine.ParticleSystemSimulationSpace)tmpspace != (UnityEngine.ParticleSystemSimulationSpace)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(279, ProtoBuf.WireType.Varint, writer);
+      if ((UnityEngine.ParticleSystemSimulationSpace)tmpspace != (UnityEngine.ParticleSystemSimulationSpace)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(279, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32((Int32)tmpspace, writer); }
     }
 }

@@ -25,11 +25,11 @@ public sealed partial class RTSLTypeModel : TypeModel {
             // reusing one makes existing records load into the wrong property. The numbers start
             // at 256, so every key takes two varint bytes. For example, field 256 with Varint
             // gives key 256*8+0 = 2048, written as 0x80 0x10.
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, b);
             ProtoWriter.WriteBoolean(c.enabled, b);
         }
         if(c.shapeType != default) {
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, b);
             // Enums are written as their int value. A negative value would take ten bytes as a
             // varint, while small non-negative values take one.
             ProtoWriter.WriteInt32((int)c.shapeType, b);
@@ -48,7 +48,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.WriteSingle(c.randomPositionAmount, b);
         }
         if(c.alignToDirection != default) {
-            ProtoWriter.WriteFieldHeader(261, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(261, WireType.Variant, b);
             ProtoWriter.WriteBoolean(c.alignToDirection, b);
         }
         if(c.radius != default) {
@@ -56,7 +56,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.WriteSingle(c.radius, b);
         }
         if(c.radiusMode != default) {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, b);
             ProtoWriter.WriteInt32((int)c.radiusMode, b);
         }
         if(c.radiusSpread != default) {
@@ -101,43 +101,43 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.EndSubItem(d, b);
         }
         if(c.meshShapeType != default) {
-            ProtoWriter.WriteFieldHeader(271, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, b);
             ProtoWriter.WriteInt32((int)c.meshShapeType, b);
         }
         if(c.mesh != default) {
             // References to assets and components are stored as numeric ids of type long. The
             // value 0 matches the default and is never written.
-            ProtoWriter.WriteFieldHeader(272, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(272, WireType.Variant, b);
             ProtoWriter.WriteInt64(c.mesh, b);
         }
         if(c.meshRenderer != default) {
-            ProtoWriter.WriteFieldHeader(273, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(273, WireType.Variant, b);
             ProtoWriter.WriteInt64(c.meshRenderer, b);
         }
         if(c.skinnedMeshRenderer != default) {
-            ProtoWriter.WriteFieldHeader(274, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(274, WireType.Variant, b);
             ProtoWriter.WriteInt64(c.skinnedMeshRenderer, b);
         }
         if(c.sprite != default) {
-            ProtoWriter.WriteFieldHeader(275, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(275, WireType.Variant, b);
             ProtoWriter.WriteInt64(c.sprite, b);
         }
         if(c.spriteRenderer != default) {
-            ProtoWriter.WriteFieldHeader(276, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(276, WireType.Variant, b);
             ProtoWriter.WriteInt64(c.spriteRenderer, b);
         }
         if(c.useMeshMaterialIndex != default) {
-            ProtoWriter.WriteFieldHeader(277, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(277, WireType.Variant, b);
             ProtoWriter.WriteBoolean(c.useMeshMaterialIndex, b);
         }
         // The index is written as a plain Int32, independent of useMeshMaterialIndex. The two
         // fields are saved separately, and each one is written only when it is non-default.
         if(c.meshMaterialIndex != default) {
-            ProtoWriter.WriteFieldHeader(278, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(278, WireType.Variant, b);
             ProtoWriter.WriteInt32(c.meshMaterialIndex, b);
         }
         if(c.useMeshColors != default) {
-            ProtoWriter.WriteFieldHeader(279, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(279, WireType.Variant, b);
             ProtoWriter.WriteBoolean(c.useMeshColors, b);
         }
         if(c.normalOffset != default) {
@@ -149,7 +149,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.WriteSingle(c.arc, b);
         }
         if(c.arcMode != default) {
-            ProtoWriter.WriteFieldHeader(282, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(282, WireType.Variant, b);
             ProtoWriter.WriteInt32((int)c.arcMode, b);
         }
         if(c.arcSpread != default) {
@@ -189,11 +189,11 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.EndSubItem(d, b);
         }
         if(c.texture != default) {
-            ProtoWriter.WriteFieldHeader(290, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(290, WireType.Variant, b);
             ProtoWriter.WriteInt64(c.texture, b);
         }
         if(c.textureClipChannel != default) {
-            ProtoWriter.WriteFieldHeader(291, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(291, WireType.Variant, b);
             ProtoWriter.WriteInt32((int)c.textureClipChannel, b);
         }
         if(c.textureClipThreshold != default) {
@@ -201,25 +201,25 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.WriteSingle(c.textureClipThreshold, b);
         }
         if(c.textureColorAffectsParticles != default) {
-            ProtoWriter.WriteFieldHeader(293, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(293, WireType.Variant, b);
             ProtoWriter.WriteBoolean(c.textureColorAffectsParticles, b);
         }
         if(c.textureAlphaAffectsParticles != default) {
-            ProtoWriter.WriteFieldHeader(294, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(294, WireType.Variant, b);
             ProtoWriter.WriteBoolean(c.textureAlphaAffectsParticles, b);
         }
         if(c.textureBilinearFiltering != default) {
-            ProtoWriter.WriteFieldHeader(295, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(295, WireType.Variant, b);
             ProtoWriter.WriteBoolean(c.textureBilinearFiltering, b);
         }
         if(c.textureUVChannel != default) {
-            ProtoWriter.WriteFieldHeader(296, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(296, WireType.Variant, b);
             ProtoWriter.WriteInt32(c.textureUVChannel, b);
         }
         if(c.meshSpawnMode != default) {
             // The numbering continues at 300 after 296. Any new field must take a number not
             // already used in this record.
-            ProtoWriter.WriteFieldHeader(300, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(300, WireType.Variant, b);
             ProtoWriter.WriteInt32((int)c.meshSpawnMode, b);
         }
         if(c.meshSpawnSpread != default) {

@@ -1,7 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021
 using Battlehub.RTSL;
 using Battlehub.RTSL.Interface;
-using Battlehub.UIControls;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;

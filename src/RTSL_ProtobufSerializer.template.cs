@@ -2,7 +2,6 @@ using System;
 using ProtoBuf.Meta;
 
 #if XPRODUCT1
-using Battlehub.XPlatformGames;
 #endif
 
 

@@ -4,31 +4,18 @@ using ProtoBuf.Meta;
 using Battlehub.RTSL.Interface;
 using Battlehub.RTSL.Battlehub.SL2;
 using Battlehub.SL2;
-using UnityEngine.Collections;
 using UnityEngine;
 using Battlehub.RTEditor.Battlehub.SL2;
 using Battlehub.RTEditor;
-using UnityEngine.EventSystems;
 using UnityEngine.Battlehub.SL2;
-using Battlehub.UIControls;
-using Battlehub.UIControls.DockPanels;
-using Battlehub.Utils;
 using TMPro;
 using TMPro.Battlehub.SL2;
 using UnityEngine.Rendering.Battlehub.SL2;
-using TMPro.SpriteAssetUtilities;
-using UnityEngine.Animations.Battlehub.SL2;
-using UnityEngine.U2D.Animation.Battlehub.SL2;
-using UnityEngine.Rendering.HighDefinition.Battlehub.SL2;
 using UnityEngine.Audio.Battlehub.SL2;
-using UnityEngine.TestTools;
-using UnityEngine.TestTools.Utils;
 #pragma warning disable 612, 618
 #pragma warning disable 0414
 #pragma warning disable 0169
 #pragma warning disable 0675
-namespace Battlehub.RTSL
-{
 	public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
 		
 		/// <summary>
@@ -255,7 +242,6 @@ namespace Battlehub.RTSL
 			}
 		}
 	}
-}
 #pragma warning restore 612, 618
 #pragma warning restore 0414
 #pragma warning restore 0169

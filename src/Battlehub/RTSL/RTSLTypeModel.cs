@@ -1,5 +1,3 @@
-namespace Battlehub.RTSL
-{
     using global::System;
     
 #pragma warning disable 1591, 0612, 3021
@@ -20,10 +18,10 @@ namespace Battlehub.RTSL
             // object is also a PersistentRuntimeScene, and it runs before any bytes are written.
             // That way the scene's prepared state is what gets serialized, both in the subtype
             // branch below and in the base fields at the end.
-            var t = pBase as Battlehub.SL2.PersistentRuntimePrefab<global::System.Guid>;
+            var t = pBase as Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<global::System.Guid>;
             if (t != null) 
             {
-                (t as Battlehub.SL2.PersistentRuntimeScene<global::System.Guid>)?.OnBeforeSerialization();
+                (t as Battlehub.RTSL.Battlehub.SL2.PersistentRuntimeScene<global::System.Guid>)?.OnBeforeSerialization();
             }
             // The checks run in a fixed order and the first match wins, so each object gets
             // exactly one subtype field. If one listed type derives from another, the more derived
@@ -367,4 +365,3 @@ namespace Battlehub.RTSL
     }
 
 #pragma warning restore 1591, 0612, 3021
-}

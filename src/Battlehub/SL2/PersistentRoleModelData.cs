@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Battlehub.SL2;
+using GamePlayEvent;
 using GamePlayEvent.Battlehub.SL2;
+using UnityEngine;
 using UnityEngine.Battlehub.SL2;
 using ProtoBuf;
 
@@ -14,7 +16,7 @@ namespace Battlehub.SL2
     /// </summary>
     [Serializable]
     [ProtoContract]
-    public class PersistentRoleModelData<TID>
+    public class PersistentRoleModelData<TID> where TID : struct, IEquatable<TID>
     {
 		[ProtoMember(256)]
 		public string ModelName { get; set; }
@@ -101,5 +103,72 @@ namespace Battlehub.SL2
 		[ProtoMember(286)]
 		public bool IsShowPre { get; set; }
 
+        public static implicit operator PersistentRoleModelData<TID>(RoleModelData obj)
+        {
+            if (obj == null) return null;
+            return new PersistentRoleModelData<TID>
+            {
+                ModelName = obj.ModelName,
+                MoveStates = obj.MoveStates?.ConvertAll(item => (PersistentRoleMoveStateData<TID>)item),
+                Speaker = obj.Speaker,
+                HeadIcons = obj.HeadIcons?.ConvertAll(item => (PersistentHeadIconData<TID>)item),
+                PointPosDatas = obj.PointPosDatas?.ConvertAll(item => (PersistentHangingPointData<TID>)item),
+                AnimationList = obj.AnimationList?.ConvertAll(item => (PersistentSpriteAnimationData<TID>)item),
+                CurrentPlayAnimKey = obj.CurrentPlayAnimKey,
+                IsAwakePlay = obj.IsAwakePlay,
+                IsRandomNoise = obj.IsRandomNoise,
+                AnimSpeed = obj.AnimSpeed,
+                DefaultName = obj.DefaultName,
+                DeathOpts = obj.DeathOpts?.ConvertAll(item => (PersistentBaseOption<TID>)item),
+                ShadowPos = (PersistentVector2<TID>)obj.ShadowPos,
+                BackPos = (PersistentVector2<TID>)obj.BackPos,
+                BasePos = (PersistentVector2<TID>)obj.BasePos,
+                CenterPos = (PersistentVector2<TID>)obj.CenterPos,
+                FrontPos = (PersistentVector2<TID>)obj.FrontPos,
+                BaseColiderOffset = (PersistentVector2<TID>)obj.BaseColiderOffset,
+                BaseColiderRadius = obj.BaseColiderRadius,
+                PreAnimName = obj.PreAnimName,
+                ShadowSize = (PersistentVector2<TID>)obj.ShadowSize,
+                HeadPos = (PersistentVector2<TID>)obj.HeadPos,
+                IsCanSyncState = obj.IsCanSyncState,
+                ModelBoxColiderSize = (PersistentVector2<TID>)obj.ModelBoxColiderSize,
+                ModelBoxColiderCenter = (PersistentVector2<TID>)obj.ModelBoxColiderCenter,
+                IsShowPre = obj.IsShowPre,
+            };
+        }
+
+        public static implicit operator RoleModelData(PersistentRoleModelData<TID> surrogate)
+        {
+            if (surrogate == null) return default(RoleModelData);
+            return new RoleModelData
+            {
+                ModelName = surrogate.ModelName,
+                MoveStates = surrogate.MoveStates?.ConvertAll(item => (RoleMoveStateData)item),
+                Speaker = surrogate.Speaker,
+                HeadIcons = surrogate.HeadIcons?.ConvertAll(item => (HeadIconData)item),
+                PointPosDatas = surrogate.PointPosDatas?.ConvertAll(item => (HangingPointData)item),
+                AnimationList = surrogate.AnimationList?.ConvertAll(item => (SpriteAnimationData)item),
+                CurrentPlayAnimKey = surrogate.CurrentPlayAnimKey,
+                IsAwakePlay = surrogate.IsAwakePlay,
+                IsRandomNoise = surrogate.IsRandomNoise,
+                AnimSpeed = surrogate.AnimSpeed,
+                DefaultName = surrogate.DefaultName,
+                DeathOpts = surrogate.DeathOpts?.ConvertAll(item => (BaseOption)item),
+                ShadowPos = (Vector2)surrogate.ShadowPos,
+                BackPos = (Vector2)surrogate.BackPos,
+                BasePos = (Vector2)surrogate.BasePos,
+                CenterPos = (Vector2)surrogate.CenterPos,
+                FrontPos = (Vector2)surrogate.FrontPos,
+                BaseColiderOffset = (Vector2)surrogate.BaseColiderOffset,
+                BaseColiderRadius = surrogate.BaseColiderRadius,
+                PreAnimName = surrogate.PreAnimName,
+                ShadowSize = (Vector2)surrogate.ShadowSize,
+                HeadPos = (Vector2)surrogate.HeadPos,
+                IsCanSyncState = surrogate.IsCanSyncState,
+                ModelBoxColiderSize = (Vector2)surrogate.ModelBoxColiderSize,
+                ModelBoxColiderCenter = (Vector2)surrogate.ModelBoxColiderCenter,
+                IsShowPre = surrogate.IsShowPre,
+            };
+        }
     }
 }

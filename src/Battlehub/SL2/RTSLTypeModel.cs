@@ -1,23 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Battlehub.Utils;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using Battlehub.RTSaveLoad2;
 using Battlehub.RTCommon;
-using Battlehub.RTSaveLoad2.Interface;
-using Battlehub.UIControls.MenuControl;
-using Battlehub.RTHandles;
-using Battlehub.RTGizmos;
-using Battlehub.RTBuilder;
-
-using Battlehub.MeshDeformerPro;
-using Battlehub.MeshDeformerProDemo;
-using Battlehub.PeDemol1;
 
 
-namespace Battlehub.SL2
-{
+
     public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -790,4 +778,3 @@ namespace Battlehub.SL2
             return obj;
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace ProtoBuf.Meta {
     using global::System;
  
     partial class RTSLTypeModel {
@@ -671,5 +670,4 @@ namespace ProtoBuf.Meta {
         }
 
     }
-}
 #pragma warning restore CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006

@@ -1,5 +1,5 @@
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class RTSLTypeModel : TypeModel
     {
         private static void Write(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long> obj, ProtoWriter dest)
@@ -552,4 +552,3 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}

@@ -8,7 +8,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using UnityEngine.Battlehub.SL2;
-namespace ProtoBuf.Meta {
     public sealed partial class RTSLTypeModel : TypeModel {        
         /// <summary>
         /// Rebuilds a game view camera from field 258 (Rect, a nested message) and field 259
@@ -536,4 +535,3 @@ if(obj.GetType() != typeof(PersistentTerrainToolState<long>)) TypeModel.ThrowUne
             }
         }
     }
-}

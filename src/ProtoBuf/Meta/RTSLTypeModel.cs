@@ -4,8 +4,6 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class RTSLTypeModel : TypeModel
     {
         static void Write(global::UnityEngine.Battlehub.SL2.PersistentTexture<global::System.Guid> obj, ProtoWriter dest)
@@ -145,8 +143,8 @@ namespace ProtoBuf.Meta
             if (obj.staticFriction != default) { ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.staticFriction, dest); }
             // The enum is stored as its integer value. Reordering or renumbering the enum members
             // would change what stored data means.
-            if ((int)obj.frictionCombine != default) { ProtoWriter.WriteFieldHeader(259, WireType.Varint, dest); ProtoWriter.WriteInt32((int)obj.frictionCombine, dest); }
-            if ((int)obj.bounceCombine != default) { ProtoWriter.WriteFieldHeader(260, WireType.Varint, dest); ProtoWriter.WriteInt32((int)obj.bounceCombine, dest); }
+            if ((int)obj.frictionCombine != default) { ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest); ProtoWriter.WriteInt32((int)obj.frictionCombine, dest); }
+            if ((int)obj.bounceCombine != default) { ProtoWriter.WriteFieldHeader(260, WireType.Variant, dest); ProtoWriter.WriteInt32((int)obj.bounceCombine, dest); }
         }
         static global::UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<global::System.Guid> Read(global::UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<global::System.Guid> obj, ProtoReader source)
         {
@@ -285,7 +283,7 @@ namespace ProtoBuf.Meta
         static void Write(global::UnityEngine.Battlehub.SL2.PersistentAvatar<global::System.Guid> obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentAvatar<global::System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentAvatar<global::System.Guid>), obj.GetType());
-            if (obj.isHuman != default) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteBoolean(obj.isHuman, dest); }
+            if (obj.isHuman != default) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.isHuman, dest); }
             if (obj.humanDescription != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -463,5 +461,4 @@ namespace ProtoBuf.Meta
             }
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

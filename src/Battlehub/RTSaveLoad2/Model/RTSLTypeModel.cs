@@ -4,7 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using TMPro;
 
-namespace Battlehub.RTSaveLoad2.Model {
 
     /// <summary>
     /// Persistable type model.
@@ -64,7 +63,7 @@ namespace Battlehub.RTSaveLoad2.Model {
             // A field equal to its default is not written at all. On read, an absent field leaves
             // the member as the new proxy holds it. Round trips only hold if that initial value
             // equals the skipped default: 0, 0F, false, null or the named enum value.
-            if ((atlas = obj.atlas) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(atlas, writer); }
+            if ((atlas = obj.atlas) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(atlas, writer); }
             Single normalStyle;
             // Negative zero compares equal to 0F, so -0F is not written and reads back as 0F. NaN
             // compares unequal, so it is written.
@@ -77,9 +76,9 @@ namespace Battlehub.RTSaveLoad2.Model {
             if ((boldSpacing = obj.boldSpacing) != 0F) { ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, writer); ProtoBuf.ProtoWriter.WriteSingle(boldSpacing, writer); }
             Byte italicStyle;
             // A Byte is written as a varint and read back with ReadByte.
-            if ((italicStyle = obj.italicStyle) != (Byte)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteByte(italicStyle, writer); }
+            if ((italicStyle = obj.italicStyle) != (Byte)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteByte(italicStyle, writer); }
             Byte tabSize;
-            if ((tabSize = obj.tabSize) != (Byte)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteByte(tabSize, writer); }
+            if ((tabSize = obj.tabSize) != (Byte)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteByte(tabSize, writer); }
             String version;
             // A null version string writes nothing. An empty string is not null, so it is written
             // as a field of length zero.
@@ -87,18 +86,18 @@ namespace Battlehub.RTSaveLoad2.Model {
             AtlasPopulationMode atlasPopulationMode;
             // Static is treated as the default and never written. Every other mode is stored as
             // its Int32 value and cast straight back on read, without any range check.
-            if ((atlasPopulationMode = obj.atlasPopulationMode) != AtlasPopulationMode.Static) { ProtoBuf.ProtoWriter.WriteFieldHeader(304, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32((Int32)atlasPopulationMode, writer); }
+            if ((atlasPopulationMode = obj.atlasPopulationMode) != AtlasPopulationMode.Static) { ProtoBuf.ProtoWriter.WriteFieldHeader(304, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32((Int32)atlasPopulationMode, writer); }
             Int64[] atlasTextures;
             if ((atlasTextures = obj.atlasTextures)!= null){
             // Each element gets its own header, in the unpacked layout. A null array writes
             // nothing, and so does an empty array. Both read back as whatever the proxy held.
-            foreach (Int64 atlasTexture in atlasTextures) { ProtoBuf.ProtoWriter.WriteFieldHeader(306, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(atlasTexture, writer); }
+            foreach (Int64 atlasTexture in atlasTextures) { ProtoBuf.ProtoWriter.WriteFieldHeader(306, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(atlasTexture, writer); }
             } 
             Boolean isMultiAtlasTexturesEnabled;
-            if ((isMultiAtlasTexturesEnabled = obj.isMultiAtlasTexturesEnabled) != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(307, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteBoolean(isMultiAtlasTexturesEnabled, writer); }
+            if ((isMultiAtlasTexturesEnabled = obj.isMultiAtlasTexturesEnabled) != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(307, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteBoolean(isMultiAtlasTexturesEnabled, writer); }
             Int64[] fallbackFontAssetTable;
             if ((fallbackFontAssetTable = obj.fallbackFontAssetTable)!= null){
-            foreach (Int64 fallbackFontAsset in fallbackFontAssetTable) { ProtoBuf.ProtoWriter.WriteFieldHeader(308, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(fallbackFontAsset, writer); }
+            foreach (Int64 fallbackFontAsset in fallbackFontAssetTable) { ProtoBuf.ProtoWriter.WriteFieldHeader(308, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(fallbackFontAsset, writer); }
             } 
             TMPro.Battlehub.SL2.PersistentFontAssetCreationSettings<long> creationSettings;
             if ((creationSettings = obj.creationSettings)!= null){
@@ -193,7 +192,7 @@ namespace Battlehub.RTSaveLoad2.Model {
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     } else {
                         SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
                             items.Add(reader.ReadInt64());
                         }
@@ -227,7 +226,7 @@ namespace Battlehub.RTSaveLoad2.Model {
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     } else {
                         SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
                             items.Add(reader.ReadInt64());
                         }
@@ -285,15 +284,15 @@ namespace Battlehub.RTSaveLoad2.Model {
             Int64 template;
             // Object references are stored as Int64 identifiers, and 0 is not written. A reference
             // equal to 0 and an absent field read back the same way.
-            if ((template = obj.template) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(template, writer); }
+            if ((template = obj.template) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(template, writer); }
             Int64 captionText;
-            if ((captionText = obj.captionText) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(captionText, writer); }
+            if ((captionText = obj.captionText) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(captionText, writer); }
             Int64 captionImage;
-            if ((captionImage = obj.captionImage) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(captionImage, writer); }
+            if ((captionImage = obj.captionImage) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(captionImage, writer); }
             Int64 itemText;
-            if ((itemText = obj.itemText) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(itemText, writer); }
+            if ((itemText = obj.itemText) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(itemText, writer); }
             Int64 itemImage;
-            if ((itemImage = obj.itemImage) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(itemImage, writer); }
+            if ((itemImage = obj.itemImage) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(itemImage, writer); }
             System.Collections.Generic.List<UnityEngine.UI.Battlehub.SL2.PersistentDropdownNestedOptionData<long>> options;
             if ((options = obj.options)!= null){
             // Options are written as one length-delimited sub-message per element, in list order.
@@ -319,7 +318,7 @@ namespace Battlehub.RTSaveLoad2.Model {
             if ((alphaFadeSpeed = obj.alphaFadeSpeed) != 0F) { ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Fixed32, writer); ProtoBuf.ProtoWriter.WriteSingle(alphaFadeSpeed, writer); }
             Int32 value;
             // The selected index 0 is the default and is not written.
-            if ((value = obj.value) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
+            if ((value = obj.value) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(value, writer); }
         }
         /// <summary>
         /// The reference fields, options, event and scalar values are restored by field number.
@@ -419,7 +418,7 @@ namespace Battlehub.RTSaveLoad2.Model {
         private static  void Write(UnityEngine.UI.Battlehub.SL2.PersistentMask<long> obj, ProtoBuf.ProtoWriter writer) {
             if (object.ReferenceEquals(((object)obj).GetType(), typeof(UnityEngine.UI.Battlehub.SL2.PersistentMask<long>))== false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentMask<long>), ((object)obj).GetType());
             Boolean showMaskGraphic;
-            if ((showMaskGraphic = obj.showMaskGraphic) != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteBoolean(showMaskGraphic, writer); }
+            if ((showMaskGraphic = obj.showMaskGraphic) != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteBoolean(showMaskGraphic, writer); }
         }
         private static  UnityEngine.UI.Battlehub.SL2.PersistentMask<long> Read(UnityEngine.UI.Battlehub.SL2.PersistentMask<long> obj, ProtoBuf.ProtoReader reader) {
             int field;
@@ -442,18 +441,18 @@ namespace Battlehub.RTSaveLoad2.Model {
         private static  void Write(UnityEngine.UI.Battlehub.SL2.PersistentScrollbar<long> obj, ProtoBuf.ProtoWriter writer) {
             if (object.ReferenceEquals(((object)obj).GetType(), typeof(UnityEngine.UI.Battlehub.SL2.PersistentScrollbar<long>))== false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentScrollbar<long>), ((object)obj).GetType());
             Int64 handleRect;
-            if ((handleRect = obj.handleRect) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(handleRect, writer); }
+            if ((handleRect = obj.handleRect) != (Int64)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(handleRect, writer); }
             UnityEngine.UI.Scrollbar.Direction direction;
             // LeftToRight is treated as the default and is not written. Any other direction is
             // stored as its Int32 value.
-            if ((direction = obj.direction) != UnityEngine.UI.Scrollbar.Direction.LeftToRight) { ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32((Int32)direction, writer); }
+            if ((direction = obj.direction) != UnityEngine.UI.Scrollbar.Direction.LeftToRight) { ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32((Int32)direction, writer); }
             Single value;
             if ((value = obj.value) != 0F) { ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, writer); ProtoBuf.ProtoWriter.WriteSingle(value, writer); }
             Single size;
             if ((size = obj.size) != 0F) { ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, writer); ProtoBuf.ProtoWriter.WriteSingle(size, writer); }
             Int32 numberOfSteps;
             // Zero steps is not written. On read, the member keeps the value the new proxy holds.
-            if ((numberOfSteps = obj.numberOfSteps) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(numberOfSteps, writer); }
+            if ((numberOfSteps = obj.numberOfSteps) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(numberOfSteps, writer); }
             UnityEngine.UI.Battlehub.SL2.PersistentScrollbarNestedScrollEvent<long> onValueChanged;
             if ((onValueChanged = obj.onValueChanged)!= null){
             ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.String, writer);
@@ -466,4 +465,3 @@ namespace Battlehub.RTSaveLoad2.Model {
         }
         
     }
-}

@@ -4,19 +4,12 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-using Battlehub.UIControls;
 using Battlehub.RTCommon;
 using Battlehub.RTEditor;
 using TMPro;
-using Battlehub.Utils;
-using Battlehub.RTSaveLoad;
-using Battlehub.RTEditor.ViewModels;
-using Battlehub.RTSaveLoad.Interface;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
 
-namespace Battlehub.RTSaveLoad2.TypeModels
-{
     /// <summary>
     /// Deseializers should use PersistentParticleSystemNestedMainModule&lt;long&gt; instead of ParticleSystem.MainModule because
     /// MainModule don't have setters for any of its props
@@ -470,7 +463,7 @@ namespace Battlehub.RTSaveLoad2.TypeModels
             UnityEngine.ParticleSystemCurveMode num = a.mode;
             if (num != (UnityEngine.ParticleSystemCurveMode)0)
             {
-                ProtoWriter.WriteFieldHeader(257, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(257, WireType.Variant, b);
                 ProtoWriter.WriteInt32((int)num, b);
             }
             float num1 = a.curveMultiplier;
@@ -544,4 +537,3 @@ namespace Battlehub.RTSaveLoad2.TypeModels
         }
     }
 
-}

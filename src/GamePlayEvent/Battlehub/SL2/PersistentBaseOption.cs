@@ -1,3 +1,4 @@
+using GamePlayEvent;
 using UnityEngine;
 using ProtoBuf;
 
@@ -10,5 +11,16 @@ namespace GamePlayEvent.Battlehub.SL2
     [ProtoContract]
     public class PersistentBaseOption<TID>
     {
+        public static implicit operator PersistentBaseOption<TID>(BaseOption obj)
+        {
+            if (obj == null) return null;
+            return new PersistentBaseOption<TID>();
+        }
+
+        public static implicit operator BaseOption(PersistentBaseOption<TID> surrogate)
+        {
+            if (surrogate == null) return default(BaseOption);
+            return new BaseOption();
+        }
     }
 }

@@ -5,8 +5,8 @@ using UnityEngine;
 namespace UnityEngine.Battlehub.SL2
 {
     /// <summary>
-    /// Record for a 4x4 matrix with one float per cell; TID is unused, and no cast to or from
-    /// Matrix4x4 is defined here.
+    /// Record for a 4x4 matrix with one float per cell; TID is unused, and the casts to and from
+    /// Matrix4x4 copy every cell.
     /// </summary>
     [ProtoContract]
     public class PersistentMatrix4x4<TID> where TID : struct, IEquatable<TID>
@@ -129,6 +129,53 @@ namespace UnityEngine.Battlehub.SL2
         {
             set;
             get;
+        }
+
+        public static implicit operator PersistentMatrix4x4<TID>(Matrix4x4 obj)
+        {
+            return new PersistentMatrix4x4<TID>
+            {
+                m00 = obj.m00,
+                m10 = obj.m10,
+                m20 = obj.m20,
+                m30 = obj.m30,
+                m01 = obj.m01,
+                m11 = obj.m11,
+                m21 = obj.m21,
+                m31 = obj.m31,
+                m02 = obj.m02,
+                m12 = obj.m12,
+                m22 = obj.m22,
+                m32 = obj.m32,
+                m03 = obj.m03,
+                m13 = obj.m13,
+                m23 = obj.m23,
+                m33 = obj.m33,
+            };
+        }
+
+        public static implicit operator Matrix4x4(PersistentMatrix4x4<TID> surrogate)
+        {
+            if (surrogate == null) return default(Matrix4x4);
+            return new Matrix4x4
+            {
+                m00 = surrogate.m00,
+                m10 = surrogate.m10,
+                m20 = surrogate.m20,
+                m30 = surrogate.m30,
+                m01 = surrogate.m01,
+                m11 = surrogate.m11,
+                m21 = surrogate.m21,
+                m31 = surrogate.m31,
+                m02 = surrogate.m02,
+                m12 = surrogate.m12,
+                m22 = surrogate.m22,
+                m32 = surrogate.m32,
+                m03 = surrogate.m03,
+                m13 = surrogate.m13,
+                m23 = surrogate.m23,
+                m33 = surrogate.m33,
+            };
         }
     }
 

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace UnityEngine.Battlehub.SL2
-{
     public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -554,5 +552,4 @@ namespace UnityEngine.Battlehub.SL2
 
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021

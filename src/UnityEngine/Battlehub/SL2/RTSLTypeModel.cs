@@ -1,5 +1,4 @@
-namespace UnityEngine.Battlehub.SL2
-{
+using UnityEngine;
     public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -520,4 +519,3 @@ namespace UnityEngine.Battlehub.SL2
             }
         }
     }
-}

@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Battlehub.RTSL.Battlehub.SL2
-{
     public sealed partial class RTSLTypeModel : TypeModel
     {
         /// <summary>
@@ -29,7 +27,7 @@ namespace Battlehub.RTSL.Battlehub.SL2
             // message.
             if (enabled)
             {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(enabled, writer);
             }
             UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<long> x;
@@ -94,7 +92,7 @@ namespace Battlehub.RTSL.Battlehub.SL2
             separateAxes = persistent.separateAxes;
             if (separateAxes)
             {
-                ProtoWriter.WriteFieldHeader(263, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(263, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(separateAxes, writer);
             }
             UnityEngine.Battlehub.SL2.PersistentVector2<long> range;
@@ -292,7 +290,7 @@ namespace Battlehub.RTSL.Battlehub.SL2
             enabled = value.enabled;
             if (enabled)
             {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(enabled, writer);
             }
             UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<Guid> x;
@@ -347,7 +345,7 @@ namespace Battlehub.RTSL.Battlehub.SL2
             separateAxes = value.separateAxes;
             if (separateAxes)
             {
-                ProtoWriter.WriteFieldHeader(263, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(263, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(separateAxes, writer);
             }
         }
@@ -499,7 +497,7 @@ namespace Battlehub.RTSL.Battlehub.SL2
             enabled = persistent.enabled;
             if (enabled)
             {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(enabled, writer);
             }
             UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve<long> x;
@@ -554,7 +552,7 @@ namespace Battlehub.RTSL.Battlehub.SL2
             separateAxes = persistent.separateAxes;
             if (separateAxes)
             {
-                ProtoWriter.WriteFieldHeader(263, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(263, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(separateAxes, writer);
             }
         }
@@ -692,4 +690,3 @@ namespace Battlehub.RTSL.Battlehub.SL2
         }
 
     }
-}

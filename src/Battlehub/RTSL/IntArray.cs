@@ -1,0 +1,11 @@
+using ProtoBuf;
+
+namespace Battlehub.RTSL
+{
+    [ProtoContract]
+    public class IntArray
+    {
+        [ProtoMember(1)]
+        public int[] Array { get; set; }
+    }
+}

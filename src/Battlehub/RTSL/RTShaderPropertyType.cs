@@ -1,0 +1,6 @@
+namespace Battlehub.RTSL
+{
+    public enum RTShaderPropertyType
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using ProtoBuf;
+
+namespace UnityEngine.Battlehub.SL2
+{
+    [ProtoContract]
+    public class PersistentCapsuleCollider<TID> : PersistentCollider<TID> where TID : struct, IEquatable<TID>
+    {
+        [ProtoMember(256)]
+        public PersistentVector3<TID> center { get; set; }
+
+        [ProtoMember(257)]
+        public float radius { get; set; }
+
+        [ProtoMember(258)]
+        public float height { get; set; }
+
+        [ProtoMember(259)]
+        public int direction { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using ProtoBuf;
+
+namespace UnityEngine.EventSystems.Battlehub.SL2
+{
+    [ProtoContract]
+    public class PersistentBaseRaycaster<TID> : PersistentUIBehaviour<TID> where TID : struct, IEquatable<TID>
+    {
+    }
+}

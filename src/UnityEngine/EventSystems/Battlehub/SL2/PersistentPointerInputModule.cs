@@ -1,0 +1,10 @@
+using System;
+using ProtoBuf;
+
+namespace UnityEngine.EventSystems.Battlehub.SL2
+{
+    [ProtoContract]
+    public class PersistentPointerInputModule<TID> : PersistentBaseInputModule<TID> where TID : struct, IEquatable<TID>
+    {
+    }
+}

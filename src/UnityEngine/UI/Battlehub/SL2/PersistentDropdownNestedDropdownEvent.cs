@@ -1,0 +1,11 @@
+using System;
+using ProtoBuf;
+using UnityEngine.Events.Battlehub.SL2;
+
+namespace UnityEngine.UI.Battlehub.SL2
+{
+    [ProtoContract]
+    public class PersistentDropdownNestedDropdownEvent<TID> : PersistentUnityEventBase<TID> where TID : struct, IEquatable<TID>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.UI.SpriteState from the engine's UI package: a plain type with only the members this project uses; it does no engine work.
+namespace UnityEngine.UI
+{
+    public struct SpriteState
+    {
+    }
+}

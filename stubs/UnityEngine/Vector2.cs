@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.Vector2 from the game engine: a plain type with only the members this project uses; it does no engine work.
+namespace UnityEngine
+{
+    public struct Vector2
+    {
+        public float x;
+        public float y;
+    }
+}
