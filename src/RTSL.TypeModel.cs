@@ -257,7 +257,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         do {
                             var token48 = ProtoReader.StartSubItem(reader);
                     
-                            newVal47.Add(Read(null, reader));
+                            newVal47.Add(Read((global::Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationProperty<long>)null, reader));
                             ProtoReader.EndSubItem(token48, reader);
                         } while (reader.TryReadFieldHeader(lastField));
                     }

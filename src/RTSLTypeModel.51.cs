@@ -21,7 +21,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
         // Requires the exact type. Subtypes throw instead of being written with only the base
         // fields.
         if ((object.ReferenceEquals(((object)module.GetType()), (object)typeof(PersistentParticleSystemNestedSubEmittersModule<long>)) == false))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedSubEmittersModule<long>), ((object)module.GetType()));
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedSubEmittersModule<long>), module.GetType());
         {
             float[] subEmitProbability = module.m_subEmitProbability;
             if ((subEmitProbability != null)) {
@@ -302,7 +302,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
         // Only this exact generic type is accepted. A subclass throws through
         // ThrowUnexpectedSubtype rather than having its extra state silently dropped.
         if ((object.ReferenceEquals(((object)obj.GetType()), (object)typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedTrailModule<global::System.Guid>)) == false))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedTrailModule<global::System.Guid>), ((object)obj.GetType()));
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedTrailModule<global::System.Guid>), obj.GetType());
         {
             bool rs_enabled = obj.enabled;
             // true is written only when set. A missing field 256 means false on a fresh instance.

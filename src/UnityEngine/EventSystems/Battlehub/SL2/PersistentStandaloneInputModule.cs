@@ -4,7 +4,7 @@ using ProtoBuf;
 namespace UnityEngine.EventSystems.Battlehub.SL2
 {
     [ProtoContract]
-    public class PersistentStandaloneInputModule<TID> where TID : struct, IEquatable<TID>
+    public class PersistentStandaloneInputModule<TID> : PersistentPointerInputModule<TID> where TID : struct, IEquatable<TID>
     {
     }
 }
