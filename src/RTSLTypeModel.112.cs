@@ -1376,6 +1376,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
+				case 1025: {
+					if(obj != null && !(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>)) { var created = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
+					var tok = ProtoReader.StartSubItem(ctx);
+					obj = Read((UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>)obj, ctx);
+					ProtoReader.EndSubItem(tok, ctx);
+					break;
+				}
 				default: {
 					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>(), ctx); }
 					ctx.SkipField();
@@ -1390,6 +1397,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
+				case 1025: {
+					if(obj != null && !(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>)) { var created = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>)ProtoReader.Merge(ctx, obj, created); }
+					var tok = ProtoReader.StartSubItem(ctx);
+					obj = Read((UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>)obj, ctx);
+					ProtoReader.EndSubItem(tok, ctx);
+					break;
+				}
 				default: {
 					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>(), ctx); }
 					ctx.SkipField();
@@ -1947,10 +1961,12 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		else if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseRaycaster<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseRaycaster<long>), obj.GetType());
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>), obj.GetType());
+		if(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
+		else if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>), obj.GetType());
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>), obj.GetType());
+		if(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
+		else if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>), obj.GetType());
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid> obj, ProtoWriter ctx) {
 		if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>), obj.GetType());
