@@ -1,4 +1,3 @@
-using GamePlayEvent;
 using UnityEngine;
 using ProtoBuf;
 
