@@ -24,6 +24,7 @@ using GamePlayEvent.Battlehub.SL2;
 using GamePlayEvent;
 using UnityEngine.Audio.Battlehub.SL2;
 using UnityEngine.EventSystems.Battlehub.SL2;
+using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement.Battlehub.SL2;
 using UnityEngine.SceneManagement;
 

@@ -8,6 +8,7 @@ using Aspect = Battlehub.RTEditor.Aspect;
 using Battlehub.RTCommon;
 using Battlehub.RTEditor;
 using UnityEngine.UI;
+using Battlehub.RTBuilder;
 
 
 

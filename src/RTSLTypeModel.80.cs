@@ -3,6 +3,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using UnityEngine.Battlehub.SL2;
+using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.UI.Battlehub.SL2;

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
+using UnityEngine.EventSystems;
 
 public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule<long> obj, global::ProtoBuf.ProtoWriter dest) {

@@ -1,3 +1,4 @@
+using Battlehub.RTBuilder;
 using Battlehub.RTBuilder.Battlehub.SL2;
 using Battlehub.RTCommon;
 using Battlehub.RTCommon.Battlehub.SL2;
@@ -19,6 +20,7 @@ using TMPro.Battlehub.SL2;
 using UnityEngine;
 using UnityEngine.Audio.Battlehub.SL2;
 using UnityEngine.Battlehub.SL2;
+using UnityEngine.EventSystems;
 using UnityEngine.EventSystems.Battlehub.SL2;
 using UnityEngine.SceneManagement.Battlehub.SL2;
 using UnityEngine.UI;

@@ -7,6 +7,7 @@ using Battlehub.SL2;
 using UnityEngine;
 using Battlehub.RTEditor.Battlehub.SL2;
 using Battlehub.RTEditor;
+using UnityEngine.EventSystems;
 using UnityEngine.Battlehub.SL2;
 using TMPro;
 using TMPro.Battlehub.SL2;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using Battlehub.RTCommon;
+using Battlehub.RTBuilder;
 
 
 
