@@ -8,200 +8,60 @@ using ProtoBuf.Meta;
 /// </summary>
 public sealed partial class RTSLTypeModel : TypeModel {
 	private static Battlehub.RTSL.PrimitiveContract<long> Read(Battlehub.RTSL.PrimitiveContract<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long>(), ctx); }
-					obj.Value = ctx.ReadInt64();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long>(), ctx); }
-		return obj;
+		return ReadValue(obj, ctx, r => r.ReadInt64());
 	}
 	private static Battlehub.RTSL.PrimitiveContract<long[]> Read(Battlehub.RTSL.PrimitiveContract<long[]> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long[]>(), ctx); }
-					var items = new List<long>();
-					if(obj.Value != null) items.AddRange(obj.Value);
-					do { items.Add(ctx.ReadInt64()); } while(ctx.TryReadFieldHeader(1));
-					obj.Value = items.ToArray();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long[]>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long[]>(), ctx); }
-		return obj;
+		return ReadValues(obj, ctx, r => r.ReadInt64());
 	}
 	private static Battlehub.RTSL.PrimitiveContract<uint> Read(Battlehub.RTSL.PrimitiveContract<uint> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint>(), ctx); }
-					obj.Value = ctx.ReadUInt32();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint>(), ctx); }
-		return obj;
+		return ReadValue(obj, ctx, r => r.ReadUInt32());
 	}
 	private static Battlehub.RTSL.PrimitiveContract<uint[]> Read(Battlehub.RTSL.PrimitiveContract<uint[]> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint[]>(), ctx); }
-					var items = new List<uint>();
-					if(obj.Value != null) items.AddRange(obj.Value);
-					do { items.Add(ctx.ReadUInt32()); } while(ctx.TryReadFieldHeader(1));
-					obj.Value = items.ToArray();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint[]>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint[]>(), ctx); }
-		return obj;
+		return ReadValues(obj, ctx, r => r.ReadUInt32());
 	}
 	private static Battlehub.RTSL.PrimitiveContract<ulong> Read(Battlehub.RTSL.PrimitiveContract<ulong> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong>(), ctx); }
-					obj.Value = ctx.ReadUInt64();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong>(), ctx); }
-		return obj;
+		return ReadValue(obj, ctx, r => r.ReadUInt64());
 	}
 	private static Battlehub.RTSL.PrimitiveContract<ulong[]> Read(Battlehub.RTSL.PrimitiveContract<ulong[]> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong[]>(), ctx); }
-					var items = new List<ulong>();
-					if(obj.Value != null) items.AddRange(obj.Value);
-					do { items.Add(ctx.ReadUInt64()); } while(ctx.TryReadFieldHeader(1));
-					obj.Value = items.ToArray();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong[]>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong[]>(), ctx); }
-		return obj;
+		return ReadValues(obj, ctx, r => r.ReadUInt64());
 	}
 	private static Battlehub.RTSL.PrimitiveContract<ushort> Read(Battlehub.RTSL.PrimitiveContract<ushort> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort>(), ctx); }
-					obj.Value = ctx.ReadUInt16();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort>(), ctx); }
-		return obj;
+		return ReadValue(obj, ctx, r => r.ReadUInt16());
 	}
 	private static Battlehub.RTSL.PrimitiveContract<ushort[]> Read(Battlehub.RTSL.PrimitiveContract<ushort[]> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort[]>(), ctx); }
-					var items = new List<ushort>();
-					if(obj.Value != null) items.AddRange(obj.Value);
-					do { items.Add(ctx.ReadUInt16()); } while(ctx.TryReadFieldHeader(1));
-					obj.Value = items.ToArray();
-					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort[]>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort[]>(), ctx); }
-		return obj;
+		return ReadValues(obj, ctx, r => r.ReadUInt16());
 	}
 	private static Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid> Read(Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 257: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.Height = ctx.ReadSingle();
 					break;
 				}
 				case 258: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.ZSize = ctx.ReadSingle();
 					break;
 				}
 				case 259: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.XSize = ctx.ReadSingle();
 					break;
 				}
 				case 261: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.ZSpacing = ctx.ReadSingle();
 					break;
 				}
 				case 262: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.XSpacing = ctx.ReadSingle();
 					break;
 				}
 				case 264: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					var items = new List<float>();
 					if(obj.Grid != null) items.AddRange(obj.Grid);
 					do { items.Add(ctx.ReadSingle()); } while(ctx.TryReadFieldHeader(264));
@@ -209,7 +69,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 265: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					var items = new List<float>();
 					if(obj.HeightMap != null) items.AddRange(obj.HeightMap);
 					do { items.Add(ctx.ReadSingle()); } while(ctx.TryReadFieldHeader(265));
@@ -217,51 +77,49 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 266: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.CutoutTexture = BclHelpers.ReadGuid(ctx);
 					break;
 				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long> Read(Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 257: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.Height = ctx.ReadSingle();
 					break;
 				}
 				case 258: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.ZSize = ctx.ReadSingle();
 					break;
 				}
 				case 259: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.XSize = ctx.ReadSingle();
 					break;
 				}
 				case 261: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.ZSpacing = ctx.ReadSingle();
 					break;
 				}
 				case 262: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.XSpacing = ctx.ReadSingle();
 					break;
 				}
 				case 264: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					var items = new List<float>();
 					if(obj.Grid != null) items.AddRange(obj.Grid);
 					do { items.Add(ctx.ReadSingle()); } while(ctx.TryReadFieldHeader(264));
@@ -269,7 +127,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 265: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					var items = new List<float>();
 					if(obj.HeightMap != null) items.AddRange(obj.HeightMap);
 					do { items.Add(ctx.ReadSingle()); } while(ctx.TryReadFieldHeader(265));
@@ -277,1075 +135,539 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 266: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.CutoutTexture = ctx.ReadInt64();
 					break;
 				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid> Read(Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static Battlehub.SL2.PersistentMOD_MonoBehaviour<long> Read(Battlehub.SL2.PersistentMOD_MonoBehaviour<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentMOD_MonoBehaviour<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentMOD_MonoBehaviour<long>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid> Read(Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static Battlehub.SL2.PersistentRTERoleModelConfig<long> Read(Battlehub.SL2.PersistentRTERoleModelConfig<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentRTERoleModelConfig<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentRTERoleModelConfig<long>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static Battlehub.SL2.PersistentSpriteAnimationData<System.Guid> Read(Battlehub.SL2.PersistentSpriteAnimationData<System.Guid> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentSpriteAnimationData<System.Guid>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new Battlehub.SL2.PersistentSpriteAnimationData<System.Guid>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static SpriteAnimationData Read(SpriteAnimationData obj, ProtoReader ctx) {
 		return Read((Battlehub.SL2.PersistentSpriteAnimationData<long>)obj, ctx);
 	}
 	private static System.Collections.Generic.List<int> Read(System.Collections.Generic.List<int> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<int>(), ctx); }
-			if(num == 1) { obj.Add(ctx.ReadInt32()); }
-			else { ctx.SkipField(); }
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<int>(), ctx); }
-		return obj;
+		return ReadList(obj, ctx, r => r.ReadInt32());
 	}
 	private static System.Collections.Generic.List<long> Read(System.Collections.Generic.List<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<long>(), ctx); }
-			if(num == 1) { obj.Add(ctx.ReadInt64()); }
-			else { ctx.SkipField(); }
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<long>(), ctx); }
-		return obj;
+		return ReadList(obj, ctx, r => r.ReadInt64());
 	}
 	private static System.Collections.Generic.List<uint> Read(System.Collections.Generic.List<uint> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<uint>(), ctx); }
-			if(num == 1) { obj.Add(ctx.ReadUInt32()); }
-			else { ctx.SkipField(); }
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<uint>(), ctx); }
-		return obj;
+		return ReadList(obj, ctx, r => r.ReadUInt32());
 	}
 	private static System.Collections.Generic.List<ulong> Read(System.Collections.Generic.List<ulong> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<ulong>(), ctx); }
-			if(num == 1) { obj.Add(ctx.ReadUInt64()); }
-			else { ctx.SkipField(); }
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<ulong>(), ctx); }
-		return obj;
+		return ReadList(obj, ctx, r => r.ReadUInt64());
 	}
 	private static System.Collections.Generic.List<ushort> Read(System.Collections.Generic.List<ushort> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<ushort>(), ctx); }
-			if(num == 1) { obj.Add(ctx.ReadUInt16()); }
-			else { ctx.SkipField(); }
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new System.Collections.Generic.List<ushort>(), ctx); }
-		return obj;
+		return ReadList(obj, ctx, r => r.ReadUInt16());
 	}
 	private static TMPro.Battlehub.SL2.PersistentTMP_Asset<long> Read(TMPro.Battlehub.SL2.PersistentTMP_Asset<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 256: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new TMPro.Battlehub.SL2.PersistentTMP_Asset<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.hashCode = ctx.ReadInt32();
 					break;
 				}
 				case 257: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new TMPro.Battlehub.SL2.PersistentTMP_Asset<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.material = ctx.ReadInt64();
 					break;
 				}
 				case 258: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new TMPro.Battlehub.SL2.PersistentTMP_Asset<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.materialHashCode = ctx.ReadInt32();
 					break;
 				}
-				case 1025: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_FontAsset<long>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_FontAsset<long>(); ProtoReader.NoteObject(created, ctx); obj = (TMPro.Battlehub.SL2.PersistentTMP_Asset<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_FontAsset<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<TMPro.Battlehub.SL2.PersistentTMP_Asset<long>, TMPro.Battlehub.SL2.PersistentTMP_FontAsset<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1026: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_SpriteAsset<long>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_SpriteAsset<long>(); ProtoReader.NoteObject(created, ctx); obj = (TMPro.Battlehub.SL2.PersistentTMP_Asset<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_SpriteAsset<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1026:
+					obj = ReadSubtype<TMPro.Battlehub.SL2.PersistentTMP_Asset<long>, TMPro.Battlehub.SL2.PersistentTMP_SpriteAsset<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new TMPro.Battlehub.SL2.PersistentTMP_Asset<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new TMPro.Battlehub.SL2.PersistentTMP_Asset<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid> Read(UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentAudioSource<long> Read(UnityEngine.Battlehub.SL2.PersistentAudioSource<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAudioSource<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAudioSource<long>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid> Read(UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 256: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.enabled = ctx.ReadBoolean();
 					break;
 				}
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentCamera<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentCamera<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentCamera<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentCamera<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1026: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentLight<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentLight<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentLight<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1026:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentLight<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1027: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1027:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1030: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAnimator<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAnimator<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAnimator<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1030:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentAnimator<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1031: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentCanvas<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentCanvas<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentCanvas<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1031:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentCanvas<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1032: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentSkybox<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentSkybox<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentSkybox<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1032:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentSkybox<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1033: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTerrain<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTerrain<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTerrain<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1033:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentTerrain<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1034: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1034:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1035: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAudioListener<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAudioListener<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAudioListener<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1035:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentAudioListener<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1036: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1036:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>, UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentBehaviour<System.Guid>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentBehaviour<long> Read(UnityEngine.Battlehub.SL2.PersistentBehaviour<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 256: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentBehaviour<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.enabled = ctx.ReadBoolean();
 					break;
 				}
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentCamera<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentCamera<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentCamera<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentCamera<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1026: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentLight<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentLight<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentLight<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1026:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentLight<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1027: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1027:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1030: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAnimator<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAnimator<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAnimator<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1030:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentAnimator<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1031: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentCanvas<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentCanvas<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentCanvas<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1031:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentCanvas<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1032: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentSkybox<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentSkybox<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentSkybox<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1032:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentSkybox<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1033: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTerrain<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTerrain<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTerrain<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1033:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentTerrain<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1034: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAudioSource<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAudioSource<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAudioSource<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1034:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentAudioSource<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1035: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAudioListener<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAudioListener<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAudioListener<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1035:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentAudioListener<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1036: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1036:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentBehaviour<long>, UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentBehaviour<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentBehaviour<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long> Read(UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 256: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.additionalVertexStreams = ctx.ReadInt64();
 					break;
 				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid> Read(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
-				case 1026: {
-					if(obj != null && !(obj is Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<System.Guid>)) { var created = new Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1026:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1028: {
-					if(obj != null && !(obj is Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<System.Guid>)) { var created = new Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1028:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1039: {
-					if(obj != null && !(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<System.Guid>)) { var created = new UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1039:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1040: {
-					if(obj != null && !(obj is Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<System.Guid>)) { var created = new Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1040:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1041: {
-					if(obj != null && !(obj is Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<System.Guid>)) { var created = new Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1041:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1042: {
-					if(obj != null && !(obj is Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<System.Guid>)) { var created = new Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1042:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1046: {
-					if(obj != null && !(obj is Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<System.Guid>)) { var created = new Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1046:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1047: {
-					if(obj != null && !(obj is Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<System.Guid>)) { var created = new Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1047:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1048: {
-					if(obj != null && !(obj is Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<System.Guid>)) { var created = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1048:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1049: {
-					if(obj != null && !(obj is Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>)) { var created = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1049:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1068: {
-					if(obj != null && !(obj is Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>)) { var created = new Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1068:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1242: {
-					if(obj != null && !(obj is UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>)) { var created = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1242:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1251: {
-					if(obj != null && !(obj is Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>)) { var created = new Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1251:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>, Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long> Read(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
-				case 1026: {
-					if(obj != null && !(obj is Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<long>)) { var created = new Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1026:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1028: {
-					if(obj != null && !(obj is Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<long>)) { var created = new Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1028:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1039: {
-					if(obj != null && !(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<long>)) { var created = new UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1039:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1040: {
-					if(obj != null && !(obj is Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<long>)) { var created = new Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1040:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimation<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1041: {
-					if(obj != null && !(obj is Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<long>)) { var created = new Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1041:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.RTSL.Battlehub.SL2.PersistentRTSLInclude<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1042: {
-					if(obj != null && !(obj is Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<long>)) { var created = new Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1042:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.RTBuilder.Battlehub.SL2.PersistentMaterialPalette<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1046: {
-					if(obj != null && !(obj is Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<long>)) { var created = new Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1046:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBMesh<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1047: {
-					if(obj != null && !(obj is Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<long>)) { var created = new Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1047:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.ProBuilderIntegration.Battlehub.SL2.PersistentPBPolyShape<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1048: {
-					if(obj != null && !(obj is Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<long>)) { var created = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1048:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainBrushSource<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1049: {
-					if(obj != null && !(obj is Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>)) { var created = new Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1049:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.RTTerrain.Battlehub.SL2.PersistentTerrainToolState<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1068: {
-					if(obj != null && !(obj is Battlehub.SL2.PersistentMOD_MonoBehaviour<long>)) { var created = new Battlehub.SL2.PersistentMOD_MonoBehaviour<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.SL2.PersistentMOD_MonoBehaviour<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1068:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.SL2.PersistentMOD_MonoBehaviour<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1242: {
-					if(obj != null && !(obj is UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>)) { var created = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1242:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1251: {
-					if(obj != null && !(obj is Battlehub.SL2.PersistentRTERoleModelConfig<long>)) { var created = new Battlehub.SL2.PersistentRTERoleModelConfig<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.SL2.PersistentRTERoleModelConfig<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1251:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>, Battlehub.SL2.PersistentRTERoleModelConfig<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentObject<System.Guid> Read(UnityEngine.Battlehub.SL2.PersistentObject<System.Guid> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.name = ctx.ReadString();
 					break;
 				}
 				case 2: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.hideFlags = ctx.ReadInt32();
 					break;
 				}
-				case 1024: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1024:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentGameObject<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentGameObject<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentGameObject<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentGameObject<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1028: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentMaterial<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentMaterial<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentMaterial<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1028:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentMaterial<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1029: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentComponent<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentComponent<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentComponent<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1029:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentComponent<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1030: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentMesh<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentMesh<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentMesh<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1030:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentMesh<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1032: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTexture<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTexture<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTexture<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1032:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentTexture<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1033: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentFlare<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentFlare<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentFlare<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1033:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentFlare<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1034: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1034:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1037: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentSprite<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentSprite<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentSprite<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1037:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentSprite<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1042: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAvatar<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAvatar<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAvatar<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1042:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentAvatar<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1043: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1043:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1044: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentFont<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentFont<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentFont<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1044:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentFont<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1045: {
-					if(obj != null && !(obj is Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<System.Guid>)) { var created = new Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1045:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1046: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTerrainData<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTerrainData<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTerrainData<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1046:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentTerrainData<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1047: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTerrainLayer<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTerrainLayer<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTerrainLayer<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1047:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentTerrainLayer<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1048: {
-					if(obj != null && !(obj is Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<System.Guid>)) { var created = new Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1048:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1049: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAudioClip<System.Guid>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAudioClip<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAudioClip<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1049:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Battlehub.SL2.PersistentAudioClip<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1050: {
-					if(obj != null && !(obj is UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<System.Guid>)) { var created = new UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1050:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1051: {
-					if(obj != null && !(obj is UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<System.Guid>)) { var created = new UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1051:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1052: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<System.Guid>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1052:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1055: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<System.Guid>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1055:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1056: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_Asset<System.Guid>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_Asset<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_Asset<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1056:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, TMPro.Battlehub.SL2.PersistentTMP_Asset<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1057: {
-					if(obj != null && !(obj is UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<System.Guid>)) { var created = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1057:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				case 1058: {
-					if(obj != null && !(obj is UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<System.Guid>)) { var created = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1058:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>, UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<System.Guid>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentObject<long> Read(UnityEngine.Battlehub.SL2.PersistentObject<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.name = ctx.ReadString();
 					break;
 				}
 				case 2: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.hideFlags = ctx.ReadInt32();
 					break;
 				}
-				case 1024: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1024:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentRuntimeSerializableObject<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentGameObject<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentGameObject<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentGameObject<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentGameObject<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1028: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentMaterial<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentMaterial<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentMaterial<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1028:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentMaterial<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1029: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentComponent<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentComponent<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentComponent<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1029:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentComponent<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1030: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentMesh<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentMesh<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentMesh<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1030:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentMesh<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1032: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTexture<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTexture<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTexture<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1032:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentTexture<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1033: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentFlare<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentFlare<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentFlare<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1033:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentFlare<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1034: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1034:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentPhysicMaterial<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1037: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentSprite<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentSprite<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentSprite<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1037:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentSprite<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1042: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAvatar<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAvatar<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAvatar<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1042:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentAvatar<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1043: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1043:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1044: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentFont<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentFont<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentFont<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1044:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentFont<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1045: {
-					if(obj != null && !(obj is Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<long>)) { var created = new Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1045:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, Battlehub.RTSL.Battlehub.SL2.PersistentRuntimePrefab<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1046: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTerrainData<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTerrainData<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTerrainData<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1046:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentTerrainData<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1047: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentTerrainLayer<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentTerrainLayer<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentTerrainLayer<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1047:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentTerrainLayer<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1048: {
-					if(obj != null && !(obj is Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<long>)) { var created = new Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1048:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, Battlehub.RTEditor.Battlehub.SL2.PersistentRuntimeAnimationClip<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1049: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentAudioClip<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentAudioClip<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentAudioClip<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1049:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Battlehub.SL2.PersistentAudioClip<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1050: {
-					if(obj != null && !(obj is UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<long>)) { var created = new UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1050:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixer<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1051: {
-					if(obj != null && !(obj is UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<long>)) { var created = new UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1051:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Audio.Battlehub.SL2.PersistentAudioMixerGroup<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1052: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<long>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1052:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, TMPro.Battlehub.SL2.PersistentTMP_ColorGradient<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1055: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<long>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1055:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, TMPro.Battlehub.SL2.PersistentTMP_StyleSheet<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1056: {
-					if(obj != null && !(obj is TMPro.Battlehub.SL2.PersistentTMP_Asset<long>)) { var created = new TMPro.Battlehub.SL2.PersistentTMP_Asset<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((TMPro.Battlehub.SL2.PersistentTMP_Asset<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1056:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, TMPro.Battlehub.SL2.PersistentTMP_Asset<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1057: {
-					if(obj != null && !(obj is UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>)) { var created = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1057:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1058: {
-					if(obj != null && !(obj is UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>)) { var created = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentObject<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1058:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentObject<long>, UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentObject<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentRenderer<long> Read(UnityEngine.Battlehub.SL2.PersistentRenderer<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentRenderer<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentRenderer<long>, UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1026: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentRenderer<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1026:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentRenderer<long>, UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1027: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentParticleSystemRenderer<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentParticleSystemRenderer<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentRenderer<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentParticleSystemRenderer<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1027:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentRenderer<long>, UnityEngine.Battlehub.SL2.PersistentParticleSystemRenderer<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1028: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentSpriteRenderer<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentSpriteRenderer<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentRenderer<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentSpriteRenderer<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1028:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentRenderer<long>, UnityEngine.Battlehub.SL2.PersistentSpriteRenderer<long>>(obj, ctx, Read);
 					break;
-				}
-				case 1029: {
-					if(obj != null && !(obj is UnityEngine.Battlehub.SL2.PersistentLineRenderer<long>)) { var created = new UnityEngine.Battlehub.SL2.PersistentLineRenderer<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.Battlehub.SL2.PersistentRenderer<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.Battlehub.SL2.PersistentLineRenderer<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1029:
+					obj = ReadSubtype<UnityEngine.Battlehub.SL2.PersistentRenderer<long>, UnityEngine.Battlehub.SL2.PersistentLineRenderer<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentRenderer<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentRenderer<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long> Read(UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 256: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.quality = (UnityEngine.SkinQuality)ctx.ReadInt32();
 					break;
 				}
 				case 257: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.updateWhenOffscreen = ctx.ReadBoolean();
 					break;
 				}
 				case 258: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.rootBone = ctx.ReadInt64();
 					break;
 				}
 				case 259: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
+					obj = Created(obj, ctx);
 					var items = new List<long>();
 					if(obj.bones != null) items.AddRange(obj.bones);
 					do { items.Add(ctx.ReadInt64()); } while(ctx.TryReadFieldHeader(259));
@@ -1353,143 +675,74 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 260: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.sharedMesh = ctx.ReadInt64();
 					break;
 				}
 				case 261: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.skinnedMotionVectors = ctx.ReadBoolean();
 					break;
 				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid> Read(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>)) { var created = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>, UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long> Read(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>)) { var created = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>, UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid> Read(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long> Read(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid> Read(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long> Read(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long> Read(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long> Read(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 256: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>(), ctx); }
+					obj = Created(obj, ctx);
 					var items = new List<long>();
 					if(obj.components != null) items.AddRange(obj.components);
 					do { items.Add(ctx.ReadInt64()); } while(ctx.TryReadFieldHeader(256));
@@ -1497,75 +750,45 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 257: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.isDirty = ctx.ReadBoolean();
 					break;
 				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long> Read(UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>)) { var created = new UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long>, UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static UnityEngine.UI.Battlehub.SL2.PersistentOutline<System.Guid> Read(UnityEngine.UI.Battlehub.SL2.PersistentOutline<System.Guid> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentOutline<System.Guid>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentOutline<System.Guid>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.UI.Battlehub.SL2.PersistentOutline<long> Read(UnityEngine.UI.Battlehub.SL2.PersistentOutline<long> obj, ProtoReader ctx) {
-		int num;
-		while((num = ctx.ReadFieldHeader()) > 0) {
-			switch(num) {
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>(), ctx); }
-					ctx.SkipField();
-					break;
-				}
-			}
-		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>(), ctx); }
-		return obj;
+		return ReadEmpty(obj, ctx);
 	}
 	private static UnityEngine.UI.Battlehub.SL2.PersistentShadow<long> Read(UnityEngine.UI.Battlehub.SL2.PersistentShadow<long> obj, ProtoReader ctx) {
 		int num;
 		while((num = ctx.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 262: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>(), ctx); }
+					obj = Created(obj, ctx);
 					var tok = ProtoReader.StartSubItem(ctx);
 					UnityEngine.Battlehub.SL2.PersistentColor<long> tmp = Read(obj.effectColor, ctx);
 					ProtoReader.EndSubItem(tok, ctx);
@@ -1573,7 +796,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 263: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>(), ctx); }
+					obj = Created(obj, ctx);
 					var tok = ProtoReader.StartSubItem(ctx);
 					UnityEngine.Battlehub.SL2.PersistentVector2<long> tmp = Read(obj.effectDistance, ctx);
 					ProtoReader.EndSubItem(tok, ctx);
@@ -1581,86 +804,62 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				}
 				case 264: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>(), ctx); }
+					obj = Created(obj, ctx);
 					obj.useGraphicAlpha = ctx.ReadBoolean();
 					break;
 				}
-				case 1025: {
-					if(obj != null && !(obj is UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>)) { var created = new UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>(); ProtoReader.NoteObject(created, ctx); obj = (UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>)ProtoReader.Merge(ctx, obj, created); }
-					var tok = ProtoReader.StartSubItem(ctx);
-					obj = Read((UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>)obj, ctx);
-					ProtoReader.EndSubItem(tok, ctx);
+				case 1025:
+					obj = ReadSubtype<UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>, UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>>(obj, ctx, Read);
 					break;
-				}
-				default: {
-					if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>(), ctx); }
+				default:
+					obj = Created(obj, ctx);
 					ctx.SkipField();
 					break;
-				}
 			}
 		}
-		if(obj == null) { ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>(), ctx); }
-		return obj;
+		return Created(obj, ctx);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<long>), obj.GetType());
-		long val0 = obj.Value;
-		if(val0 != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteInt64(val0, ctx); }
+		WriteValue(obj, ctx, WireType.Variant, ProtoWriter.WriteInt64);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<long[]> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<long[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<long[]>), obj.GetType());
-		long[] val0 = obj.Value;
-		if(val0 != null) { foreach(long item in val0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteInt64(item, ctx); } }
+		WriteValues(obj, ctx, WireType.Variant, ProtoWriter.WriteInt64);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<string[]> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<string[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<string[]>), obj.GetType());
-		string[] val0 = obj.Value;
-		if(val0 != null) { foreach(string item in val0) { ProtoWriter.WriteFieldHeader(1, WireType.String, ctx); ProtoWriter.WriteString(item, ctx); } }
+		WriteValues(obj, ctx, WireType.String, ProtoWriter.WriteString);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<uint> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<uint>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<uint>), obj.GetType());
-		uint val0 = obj.Value;
-		if(val0 != default(uint)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt32(val0, ctx); }
+		WriteValue(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt32);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<uint[]> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<uint[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<uint[]>), obj.GetType());
-		uint[] val0 = obj.Value;
-		if(val0 != null) { foreach(uint item in val0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt32(item, ctx); } }
+		WriteValues(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt32);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<ulong> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ulong>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ulong>), obj.GetType());
-		ulong val0 = obj.Value;
-		if(val0 != default(ulong)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt64(val0, ctx); }
+		WriteValue(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt64);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<ulong[]> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ulong[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ulong[]>), obj.GetType());
-		ulong[] val0 = obj.Value;
-		if(val0 != null) { foreach(ulong item in val0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt64(item, ctx); } }
+		WriteValues(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt64);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<ushort> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ushort>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ushort>), obj.GetType());
-		ushort val0 = obj.Value;
-		if(val0 != default(ushort)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt16(val0, ctx); }
+		WriteValue(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt16);
 	}
 	private static void Write(Battlehub.RTSL.PrimitiveContract<ushort[]> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ushort[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ushort[]>), obj.GetType());
-		ushort[] val0 = obj.Value;
-		if(val0 != null) { foreach(ushort item in val0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt16(item, ctx); } }
+		WriteValues(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt16);
 	}
 	private static void Write(Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(Battlehub.SL2.PersistentMOD_MonoBehaviour<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.SL2.PersistentMOD_MonoBehaviour<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.SL2.PersistentMOD_MonoBehaviour<long>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(Battlehub.SL2.PersistentRTERoleModelConfig<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.SL2.PersistentRTERoleModelConfig<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.SL2.PersistentRTERoleModelConfig<long>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(Battlehub.SL2.PersistentRoleModelData<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(Battlehub.SL2.PersistentRoleModelData<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.SL2.PersistentRoleModelData<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 		string val0 = obj.ModelName;
 		if(val0 != null) { ProtoWriter.WriteFieldHeader(256, WireType.String, ctx); ProtoWriter.WriteString(val0, ctx); }
 		System.Collections.Generic.List<Battlehub.SL2.PersistentRoleMoveStateData<System.Guid>> val1 = obj.MoveStates;
@@ -1718,29 +917,24 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		Write((Battlehub.SL2.PersistentSpriteAnimationData<long>)obj, ctx);
 	}
 	private static void Write(System.Collections.Generic.List<int> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(System.Collections.Generic.List<int>)) TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<int>), obj.GetType());
-		foreach(int item in obj) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteInt32(item, ctx); }
+		WriteList(obj, ctx, WireType.Variant, ProtoWriter.WriteInt32);
 	}
 	private static void Write(System.Collections.Generic.List<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(System.Collections.Generic.List<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<long>), obj.GetType());
-		foreach(long item in obj) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteInt64(item, ctx); }
+		WriteList(obj, ctx, WireType.Variant, ProtoWriter.WriteInt64);
 	}
 	private static void Write(System.Collections.Generic.List<uint> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(System.Collections.Generic.List<uint>)) TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<uint>), obj.GetType());
-		foreach(uint item in obj) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt32(item, ctx); }
+		WriteList(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt32);
 	}
 	private static void Write(System.Collections.Generic.List<ulong> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(System.Collections.Generic.List<ulong>)) TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<ulong>), obj.GetType());
-		foreach(ulong item in obj) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt64(item, ctx); }
+		WriteList(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt64);
 	}
 	private static void Write(System.Collections.Generic.List<ushort> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(System.Collections.Generic.List<ushort>)) TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<ushort>), obj.GetType());
-		foreach(ushort item in obj) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteUInt16(item, ctx); }
+		WriteList(obj, ctx, WireType.Variant, ProtoWriter.WriteUInt16);
 	}
 	private static void Write(TMPro.Battlehub.SL2.PersistentTMP_Asset<long> obj, ProtoWriter ctx) {
 		if(obj is TMPro.Battlehub.SL2.PersistentTMP_FontAsset<long> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		else if(obj is TMPro.Battlehub.SL2.PersistentTMP_SpriteAsset<long> sub1026) { ProtoWriter.WriteFieldHeader(1026, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1026, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(TMPro.Battlehub.SL2.PersistentTMP_Asset<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(TMPro.Battlehub.SL2.PersistentTMP_Asset<long>), obj.GetType());
+		else RequireExactType(obj);
 		int val0 = obj.hashCode;
 		if(val0 != default(int)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, ctx); ProtoWriter.WriteInt32(val0, ctx); }
 		long val1 = obj.material;
@@ -1749,10 +943,10 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		if(val2 != default(int)) { ProtoWriter.WriteFieldHeader(258, WireType.Variant, ctx); ProtoWriter.WriteInt32(val2, ctx); }
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentAudioSource<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentAudioSource<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentAudioSource<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentAudioSource<long>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentBehaviour<long> obj, ProtoWriter ctx) {
 		if(obj is UnityEngine.Battlehub.SL2.PersistentCamera<long> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
@@ -1765,12 +959,12 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		else if(obj is UnityEngine.Battlehub.SL2.PersistentAudioSource<long> sub1034) { ProtoWriter.WriteFieldHeader(1034, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1034, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		else if(obj is UnityEngine.Battlehub.SL2.PersistentAudioListener<long> sub1035) { ProtoWriter.WriteFieldHeader(1035, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1035, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		else if(obj is UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField<long> sub1036) { ProtoWriter.WriteFieldHeader(1036, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1036, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentBehaviour<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentBehaviour<long>), obj.GetType());
+		else RequireExactType(obj);
 		bool val0 = obj.enabled;
 		if(val0 != default(bool)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, ctx); ProtoWriter.WriteBoolean(val0, ctx); }
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentGameObject<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentGameObject<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentGameObject<long>), obj.GetType());
+		RequireExactType(obj);
 		bool val0 = obj.ActiveSelf;
 		if(val0 != default(bool)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx); ProtoWriter.WriteBoolean(val0, ctx); }
 		int val1 = obj.layer;
@@ -1781,7 +975,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		if(val3 != null) { ProtoWriter.WriteFieldHeader(259, WireType.String, ctx); ProtoWriter.WriteString(val3, ctx); }
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentLight<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentLight<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentLight<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 		UnityEngine.LightShadows val0 = obj.shadows;
 		if(val0 != default(UnityEngine.LightShadows)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, ctx); ProtoWriter.WriteInt32((int)val0, ctx); }
 		float val1 = obj.shadowStrength;
@@ -1828,7 +1022,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		if(val21 != default(UnityEngine.LightShadowCasterMode)) { ProtoWriter.WriteFieldHeader(285, WireType.Variant, ctx); ProtoWriter.WriteInt32((int)val21, ctx); }
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentLight<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentLight<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentLight<long>), obj.GetType());
+		RequireExactType(obj);
 		UnityEngine.LightShadows val0 = obj.shadows;
 		if(val0 != default(UnityEngine.LightShadows)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, ctx); ProtoWriter.WriteInt32((int)val0, ctx); }
 		float val1 = obj.shadowStrength;
@@ -1875,7 +1069,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		if(val21 != default(UnityEngine.LightShadowCasterMode)) { ProtoWriter.WriteFieldHeader(285, WireType.Variant, ctx); ProtoWriter.WriteInt32((int)val21, ctx); }
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentMeshRenderer<long>), obj.GetType());
+		RequireExactType(obj);
 		long val0 = obj.additionalVertexStreams;
 		if(val0 != default(long)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, ctx); ProtoWriter.WriteInt64(val0, ctx); }
 	}
@@ -1893,10 +1087,10 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		else if(obj is Battlehub.SL2.PersistentMOD_MonoBehaviour<System.Guid> sub1068) { ProtoWriter.WriteFieldHeader(1068, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1068, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		else if(obj is UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid> sub1242) { ProtoWriter.WriteFieldHeader(1242, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1242, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		else if(obj is Battlehub.SL2.PersistentRTERoleModelConfig<System.Guid> sub1251) { ProtoWriter.WriteFieldHeader(1251, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1251, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour<System.Guid>), obj.GetType());
+		else RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentRectTransform<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 		UnityEngine.Battlehub.SL2.PersistentVector2<System.Guid> val0 = obj.anchorMin;
 		if(val0 != null) { ProtoWriter.WriteFieldHeader(256, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(val0, ctx); Write(val0, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		UnityEngine.Battlehub.SL2.PersistentVector2<System.Guid> val1 = obj.anchorMax;
@@ -1915,7 +1109,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		if(val7 != null) { ProtoWriter.WriteFieldHeader(263, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(val7, ctx); Write(val7, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentRectTransform<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform<long>), obj.GetType());
+		RequireExactType(obj);
 		UnityEngine.Battlehub.SL2.PersistentVector2<long> val0 = obj.anchorMin;
 		if(val0 != null) { ProtoWriter.WriteFieldHeader(256, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(val0, ctx); Write(val0, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		UnityEngine.Battlehub.SL2.PersistentVector2<long> val1 = obj.anchorMax;
@@ -1939,10 +1133,10 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		else if(obj is UnityEngine.Battlehub.SL2.PersistentParticleSystemRenderer<long> sub1027) { ProtoWriter.WriteFieldHeader(1027, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1027, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		else if(obj is UnityEngine.Battlehub.SL2.PersistentSpriteRenderer<long> sub1028) { ProtoWriter.WriteFieldHeader(1028, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1028, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		else if(obj is UnityEngine.Battlehub.SL2.PersistentLineRenderer<long> sub1029) { ProtoWriter.WriteFieldHeader(1029, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1029, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRenderer<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRenderer<long>), obj.GetType());
+		else RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer<long>), obj.GetType());
+		RequireExactType(obj);
 		UnityEngine.SkinQuality val0 = obj.quality;
 		if(val0 != default(UnityEngine.SkinQuality)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, ctx); ProtoWriter.WriteInt32((int)val0, ctx); }
 		bool val1 = obj.updateWhenOffscreen;
@@ -1958,33 +1152,33 @@ public sealed partial class RTSLTypeModel : TypeModel {
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseRaycaster<long> obj, ProtoWriter ctx) {
 		if(obj is UnityEngine.UI.Battlehub.SL2.PersistentGraphicRaycaster<long> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseRaycaster<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseRaycaster<long>), obj.GetType());
+		else RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid> obj, ProtoWriter ctx) {
 		if(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<System.Guid>), obj.GetType());
+		else RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long> obj, ProtoWriter ctx) {
 		if(obj is UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule<long>), obj.GetType());
+		else RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule<long>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolume<long>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeComponent<long>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Rendering.Battlehub.SL2.PersistentVolumeProfile<long>), obj.GetType());
+		RequireExactType(obj);
 		long[] val0 = obj.components;
 		if(val0 != null) { foreach(long item in val0) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, ctx); ProtoWriter.WriteInt64(item, ctx); } }
 		bool val1 = obj.isDirty;
@@ -1992,22 +1186,120 @@ public sealed partial class RTSLTypeModel : TypeModel {
 	}
 	private static void Write(UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long> obj, ProtoWriter ctx) {
 		if(obj is UnityEngine.UI.Battlehub.SL2.PersistentShadow<long> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect<long>), obj.GetType());
+		else RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.UI.Battlehub.SL2.PersistentOutline<System.Guid> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentOutline<System.Guid>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentOutline<System.Guid>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.UI.Battlehub.SL2.PersistentOutline<long> obj, ProtoWriter ctx) {
-		if(obj.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentOutline<long>), obj.GetType());
+		RequireExactType(obj);
 	}
 	private static void Write(UnityEngine.UI.Battlehub.SL2.PersistentShadow<long> obj, ProtoWriter ctx) {
 		if(obj is UnityEngine.UI.Battlehub.SL2.PersistentOutline<long> sub1025) { ProtoWriter.WriteFieldHeader(1025, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(null, ctx); Write(sub1025, ctx); ProtoWriter.EndSubItem(tok, ctx); }
-		else if(obj.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>)) TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentShadow<long>), obj.GetType());
+		else RequireExactType(obj);
 		UnityEngine.Battlehub.SL2.PersistentColor<long> val0 = obj.effectColor;
 		if(val0 != null) { ProtoWriter.WriteFieldHeader(262, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(val0, ctx); Write(val0, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		UnityEngine.Battlehub.SL2.PersistentVector2<long> val1 = obj.effectDistance;
 		if(val1 != null) { ProtoWriter.WriteFieldHeader(263, WireType.String, ctx); var tok = ProtoWriter.StartSubItem(val1, ctx); Write(val1, ctx); ProtoWriter.EndSubItem(tok, ctx); }
 		bool val2 = obj.useGraphicAlpha;
 		if(val2 != default(bool)) { ProtoWriter.WriteFieldHeader(264, WireType.Variant, ctx); ProtoWriter.WriteBoolean(val2, ctx); }
+	}
+	/// <summary>
+	/// Throws unless obj is exactly T: a subtype would carry fields that T's writer never emits.
+	/// </summary>
+	private static void RequireExactType<T>(T obj) {
+		if(obj.GetType() != typeof(T)) TypeModel.ThrowUnexpectedSubtype(typeof(T), obj.GetType());
+	}
+	/// <summary>
+	/// The instance to read into: obj, or a new one registered with the reader before any field
+	/// is applied to it.
+	/// </summary>
+	private static T Created<T>(T obj, ProtoReader ctx) where T : class, new() {
+		if(obj == null) { ProtoReader.NoteObject(obj = new T(), ctx); }
+		return obj;
+	}
+	/// <summary>
+	/// Reads a type with no fields of its own: every field is skipped.
+	/// </summary>
+	private static T ReadEmpty<T>(T obj, ProtoReader ctx) where T : class, new() {
+		while(ctx.ReadFieldHeader() > 0) {
+			obj = Created(obj, ctx);
+			ctx.SkipField();
+		}
+		return Created(obj, ctx);
+	}
+	/// <summary>
+	/// Reads the sub-item of a subtype field. An instance already created as another type is
+	/// carried over to TSub through Merge, so fields read before the subtype header are kept.
+	/// </summary>
+	private static TBase ReadSubtype<TBase, TSub>(TBase obj, ProtoReader ctx, Func<TSub, ProtoReader, TSub> read) where TBase : class where TSub : TBase, new() {
+		if(obj != null && !(obj is TSub)) { var created = new TSub(); ProtoReader.NoteObject(created, ctx); obj = (TBase)ProtoReader.Merge(ctx, obj, created); }
+		var tok = ProtoReader.StartSubItem(ctx);
+		obj = read((TSub)obj, ctx);
+		ProtoReader.EndSubItem(tok, ctx);
+		return obj;
+	}
+	/// <summary>
+	/// Writes a contract's value as field 1; the default value writes nothing.
+	/// </summary>
+	private static void WriteValue<T>(Battlehub.RTSL.PrimitiveContract<T> obj, ProtoWriter ctx, WireType wireType, Action<T, ProtoWriter> write) {
+		RequireExactType(obj);
+		T value = obj.Value;
+		if(!EqualityComparer<T>.Default.Equals(value, default(T))) { ProtoWriter.WriteFieldHeader(1, wireType, ctx); write(value, ctx); }
+	}
+	/// <summary>
+	/// Writes a contract's array as unpacked repeated field 1; a null array writes nothing.
+	/// </summary>
+	private static void WriteValues<T>(Battlehub.RTSL.PrimitiveContract<T[]> obj, ProtoWriter ctx, WireType wireType, Action<T, ProtoWriter> write) {
+		RequireExactType(obj);
+		if(obj.Value != null) { foreach(T item in obj.Value) { ProtoWriter.WriteFieldHeader(1, wireType, ctx); write(item, ctx); } }
+	}
+	/// <summary>
+	/// Writes a list as unpacked repeated field 1.
+	/// </summary>
+	private static void WriteList<T>(List<T> obj, ProtoWriter ctx, WireType wireType, Action<T, ProtoWriter> write) {
+		RequireExactType(obj);
+		foreach(T item in obj) { ProtoWriter.WriteFieldHeader(1, wireType, ctx); write(item, ctx); }
+	}
+	/// <summary>
+	/// Reads a contract's value from field 1; other fields are skipped.
+	/// </summary>
+	private static Battlehub.RTSL.PrimitiveContract<T> ReadValue<T>(Battlehub.RTSL.PrimitiveContract<T> obj, ProtoReader ctx, Func<ProtoReader, T> read) {
+		int num;
+		while((num = ctx.ReadFieldHeader()) > 0) {
+			obj = Created(obj, ctx);
+			if(num == 1) obj.Value = read(ctx);
+			else ctx.SkipField();
+		}
+		return Created(obj, ctx);
+	}
+	/// <summary>
+	/// Reads field 1 into a contract's array, appending to the values it already holds.
+	/// </summary>
+	private static Battlehub.RTSL.PrimitiveContract<T[]> ReadValues<T>(Battlehub.RTSL.PrimitiveContract<T[]> obj, ProtoReader ctx, Func<ProtoReader, T> read) {
+		int num;
+		while((num = ctx.ReadFieldHeader()) > 0) {
+			obj = Created(obj, ctx);
+			if(num == 1) {
+				var items = new List<T>();
+				if(obj.Value != null) items.AddRange(obj.Value);
+				do { items.Add(read(ctx)); } while(ctx.TryReadFieldHeader(1));
+				obj.Value = items.ToArray();
+			}
+			else ctx.SkipField();
+		}
+		return Created(obj, ctx);
+	}
+	/// <summary>
+	/// Reads field 1 into a list, appending to the items it already holds.
+	/// </summary>
+	private static List<T> ReadList<T>(List<T> obj, ProtoReader ctx, Func<ProtoReader, T> read) {
+		int num;
+		while((num = ctx.ReadFieldHeader()) > 0) {
+			obj = Created(obj, ctx);
+			if(num == 1) obj.Add(read(ctx));
+			else ctx.SkipField();
+		}
+		return Created(obj, ctx);
 	}
 }
