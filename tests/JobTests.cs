@@ -37,10 +37,11 @@ public class JobTests
     public void AssetItemRecordsRoundTrip()
     {
         Guid id = Guid.NewGuid();
-        AssetItem<Guid> item = RoundTrip(new AssetItem<Guid> { ID = id, DependencyIDs = new[] { id, Guid.Empty }, m_customDataOffset = 1L << 40, AssetLibraryIDs = new[] { 3, -4 } });
+        AssetItem<Guid> item = RoundTrip(new AssetItem<Guid> { m_itemID = 77, ID = id, DependencyIDs = new[] { id, Guid.Empty }, m_customDataOffset = 1L << 40, AssetLibraryIDs = new[] { 3, -4 } });
         LegacyAssetItem legacy = RoundTrip(new LegacyAssetItem { Parts = new[] { new PrefabPart { PartID = 7, Name = "wheel" } }, Dependencies = new[] { 5L } });
-        AssetItem<long> longItem = (AssetItem<long>)model.DeepClone(new AssetItem<long> { ID = 42, EmbeddedIDs = new[] { 1L, 2L } });
+        AssetItem<long> longItem = (AssetItem<long>)model.DeepClone(new AssetItem<long> { m_ItemGUID = id, ID = 42, EmbeddedIDs = new[] { 1L, 2L } });
 
+        Assert.Equal(77, item.m_itemID);
         Assert.Equal(id, item.ID);
         Assert.Equal(new[] { id, Guid.Empty }, item.DependencyIDs);
         Assert.Equal(1L << 40, item.m_customDataOffset);
@@ -48,16 +49,17 @@ public class JobTests
         Assert.Equal("wheel", legacy.Parts[0].Name);
         Assert.Equal(7, legacy.Parts[0].PartID);
         Assert.Equal(new[] { 5L }, legacy.Dependencies);
+        Assert.Equal(id, longItem.m_ItemGUID);
         Assert.Equal(42, longItem.ID);
         Assert.Equal(new[] { 1L, 2L }, longItem.EmbeddedIDs);
     }
 
     [Fact]
-    public void GuidObjectsRoundTripAndSubtypesThroughTheirBase()
+    public void GuidObjectsRoundTripWithTheFieldsOfTheirBases()
     {
         Guid cookie = Guid.NewGuid();
         PersistentGameObject<Guid> gameObject = RoundTrip(new PersistentGameObject<Guid> { ActiveSelf = true, layer = 5, tag = "Player" });
-        PersistentObject<Guid> light = ThroughBase<PersistentObject<Guid>>(new PersistentLight<Guid>
+        PersistentLight<Guid> loaded = RoundTrip(new PersistentLight<Guid>
         {
             name = "Sun", enabled = true, intensity = 1.5f, cookie = cookie, type = (LightType)1,
             color = new PersistentColor<Guid> { r = 1, g = 0.5f },
@@ -66,7 +68,6 @@ public class JobTests
         Assert.True(gameObject.ActiveSelf);
         Assert.Equal(5, gameObject.layer);
         Assert.Equal("Player", gameObject.tag);
-        PersistentLight<Guid> loaded = Assert.IsType<PersistentLight<Guid>>(light);
         Assert.Equal("Sun", loaded.name);
         Assert.True(loaded.enabled);
         Assert.Equal(1.5f, loaded.intensity);
@@ -76,10 +77,10 @@ public class JobTests
     }
 
     [Fact]
-    public void LongObjectsRoundTripAndSubtypesThroughTheirBase()
+    public void LongObjectsRoundTripWithTheFieldsOfTheirBases()
     {
         PersistentGameObject<long> gameObject = RoundTrip(new PersistentGameObject<long> { isStatic = true, layer = 2 });
-        PersistentObject<long> rect = ThroughBase<PersistentObject<long>>(new PersistentRectTransform<long>
+        PersistentRectTransform<long> loaded = RoundTrip(new PersistentRectTransform<long>
         {
             name = "Panel", position = new Vector3 { x = 1, y = 2, z = 3 }, localScale = new Vector3 { x = 1, y = 1, z = 1 },
             anchorMax = new PersistentVector2<long> { x = 1, y = 1 }, pivot = new PersistentVector2<long> { x = 0.5f, y = 0.5f },
@@ -87,7 +88,6 @@ public class JobTests
 
         Assert.True(gameObject.isStatic);
         Assert.Equal(2, gameObject.layer);
-        PersistentRectTransform<long> loaded = Assert.IsType<PersistentRectTransform<long>>(rect);
         Assert.Equal("Panel", loaded.name);
         Assert.Equal(3, loaded.position.z);
         Assert.Equal(1, loaded.localScale.y);
@@ -141,6 +141,10 @@ public class JobTests
             m_MethodName = "Open", m_Target = 11, m_Mode = (PersistentListenerMode)2,
             m_Arguments = new PersistentArgumentCache<long> { m_IntArgument = -3, m_StringArgument = "door" },
         });
+        PersistentUnityEvent<Guid> unityEvent = RoundTrip(new PersistentUnityEvent<Guid>
+        {
+            m_calls = new[] { new PersistentPersistentCall<Guid> { m_MethodName = "Close" } },
+        });
         PersistentBlendShapeFrame<Guid> frame = RoundTrip(new PersistentBlendShapeFrame<Guid>
         {
             Weight = 0.75f, DeltaVertices = new[] { new Vector3 { x = 1, y = 2, z = 3 } },
@@ -153,6 +157,7 @@ public class JobTests
         Assert.Equal((PersistentListenerMode)2, call.m_Mode);
         Assert.Equal(-3, call.m_Arguments.m_IntArgument);
         Assert.Equal("door", call.m_Arguments.m_StringArgument);
+        Assert.Equal("Close", unityEvent.m_calls[0].m_MethodName);
         Assert.Equal(0.75f, frame.Weight);
         Assert.Equal(2, frame.DeltaVertices[0].y);
     }

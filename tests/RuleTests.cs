@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Battlehub.RTSL.Interface;
 using ProtoBuf;
 using UnityEngine.Battlehub.SL2;
 using Xunit;
@@ -25,6 +26,18 @@ public class RuleTests
     {
         Assert.IsType<PersistentAudioListener<Guid>>(ThroughBase(new PersistentAudioListener<Guid>(), typeof(PersistentObject<Guid>)));
         Assert.IsType<PersistentMeshRenderer<long>>(ThroughBase(new PersistentMeshRenderer<long>(), typeof(PersistentComponent<long>)));
+    }
+
+    [Fact]
+    public void BaseFieldBeforeTheSubtypeFieldIsKept()
+    {
+        // ProjectItem field 2 (m_itemID = 5), then field 1: a LegacyAssetItem holding field 4 (CustomDataOffset = 7).
+        MemoryStream stream = new MemoryStream(new byte[] { 0x10, 0x05, 0x0A, 0x02, 0x20, 0x07 });
+
+        LegacyAssetItem item = Assert.IsType<LegacyAssetItem>(model.Deserialize(stream, null, typeof(LegacyAssetItem)));
+
+        Assert.Equal(5, item.m_itemID);
+        Assert.Equal(7, item.CustomDataOffset);
     }
 
     [Fact]
